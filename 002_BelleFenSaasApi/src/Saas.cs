@@ -1,0 +1,1792 @@
+namespace BelleFen.SaasApi {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="SaasService", ConfigurationName="SaasApi.Saas")]
+    public interface Saas {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/DbScriptGet", ReplyAction="SaasService/Saas/DbScriptGetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/DbScriptGetExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring DbScriptGet(BelleFen.SaasApi.GetDatbaseScriptRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/DbScriptGet", ReplyAction="SaasService/Saas/DbScriptGetResponse")]
+        System.IAsyncResult BeginDbScriptGet(BelleFen.SaasApi.GetDatbaseScriptRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndDbScriptGet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasBravaTiaRequest", ReplyAction="SaasService/Saas/SaasBravaTiaRequestResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasBravaTiaRequestErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfbase64Binary SaasBravaTiaRequest(BelleFen.SaasApi.BravaTiaRequestRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasBravaTiaRequest", ReplyAction="SaasService/Saas/SaasBravaTiaRequestResponse")]
+        System.IAsyncResult BeginSaasBravaTiaRequest(BelleFen.SaasApi.BravaTiaRequestRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfbase64Binary EndSaasBravaTiaRequest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasOpenLMRUpload", ReplyAction="SaasService/Saas/SaasOpenLMRUploadResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasOpenLMRUploadErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring SaasOpenLMRUpload(BelleFen.SaasApi.BravaTiaUploadRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasOpenLMRUpload", ReplyAction="SaasService/Saas/SaasOpenLMRUploadResponse")]
+        System.IAsyncResult BeginSaasOpenLMRUpload(BelleFen.SaasApi.BravaTiaUploadRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndSaasOpenLMRUpload(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasBravaTiaRequest2", ReplyAction="SaasService/Saas/SaasBravaTiaRequest2Response")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasBravaTiaRequest2ErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring SaasBravaTiaRequest2(BelleFen.SaasApi.BravaTiaRequest2Request request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasBravaTiaRequest2", ReplyAction="SaasService/Saas/SaasBravaTiaRequest2Response")]
+        System.IAsyncResult BeginSaasBravaTiaRequest2(BelleFen.SaasApi.BravaTiaRequest2Request request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndSaasBravaTiaRequest2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasBravaTiaBrokerRequest", ReplyAction="SaasService/Saas/SaasBravaTiaBrokerRequestResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasBravaTiaBrokerRequestErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring SaasBravaTiaBrokerRequest(BelleFen.SaasApi.BravaTiaBrokerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasBravaTiaBrokerRequest", ReplyAction="SaasService/Saas/SaasBravaTiaBrokerRequestResponse")]
+        System.IAsyncResult BeginSaasBravaTiaBrokerRequest(BelleFen.SaasApi.BravaTiaBrokerRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndSaasBravaTiaBrokerRequest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasBravaTiaGetObject", ReplyAction="SaasService/Saas/SaasBravaTiaGetObjectResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasBravaTiaGetObjectErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring SaasBravaTiaGetObject(BelleFen.SaasApi.BravaTiaGetObjectRequest saasRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasBravaTiaGetObject", ReplyAction="SaasService/Saas/SaasBravaTiaGetObjectResponse")]
+        System.IAsyncResult BeginSaasBravaTiaGetObject(BelleFen.SaasApi.BravaTiaGetObjectRequest saasRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndSaasBravaTiaGetObject(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PurgeAuditTable", ReplyAction="SaasService/Saas/PurgeAuditTableResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PurgeAuditTableErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfint PurgeAuditTable(BelleFen.SaasApi.PurgeAuditTableRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PurgeAuditTable", ReplyAction="SaasService/Saas/PurgeAuditTableResponse")]
+        System.IAsyncResult BeginPurgeAuditTable(BelleFen.SaasApi.PurgeAuditTableRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndPurgeAuditTable(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SendEmailMsgViaPhp", ReplyAction="SaasService/Saas/SendEmailMsgViaPhpResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SendEmailMsgViaPhpErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfboolean SendEmailMsgViaPhp(BelleFen.SaasApi.SendEmailMsgViaPhpRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SendEmailMsgViaPhp", ReplyAction="SaasService/Saas/SendEmailMsgViaPhpResponse")]
+        System.IAsyncResult BeginSendEmailMsgViaPhp(BelleFen.SaasApi.SendEmailMsgViaPhpRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndSendEmailMsgViaPhp(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SendEmailMsg", ReplyAction="SaasService/Saas/SendEmailMsgResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SendEmailMsgErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfboolean SendEmailMsg(BelleFen.SaasApi.SendEmailMsgRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SendEmailMsg", ReplyAction="SaasService/Saas/SendEmailMsgResponse")]
+        System.IAsyncResult BeginSendEmailMsg(BelleFen.SaasApi.SendEmailMsgRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndSendEmailMsg(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasLogIn", ReplyAction="SaasService/Saas/SaasLogInResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasLogInErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.LoginResponse SaasLogIn(BelleFen.SaasApi.SaasLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasLogIn", ReplyAction="SaasService/Saas/SaasLogInResponse")]
+        System.IAsyncResult BeginSaasLogIn(BelleFen.SaasApi.SaasLoginRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LoginResponse EndSaasLogIn(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasLogIn2", ReplyAction="SaasService/Saas/SaasLogIn2Response")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasLogIn2ErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasLogin2Value SaasLogIn2(BelleFen.SaasApi.SaasLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasLogIn2", ReplyAction="SaasService/Saas/SaasLogIn2Response")]
+        System.IAsyncResult BeginSaasLogIn2(BelleFen.SaasApi.SaasLoginRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasLogin2Value EndSaasLogIn2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAssociatedAccounts", ReplyAction="SaasService/Saas/GetAssociatedAccountsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetAssociatedAccountsErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        string[] GetAssociatedAccounts(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAssociatedAccounts", ReplyAction="SaasService/Saas/GetAssociatedAccountsResponse")]
+        System.IAsyncResult BeginGetAssociatedAccounts(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        string[] EndGetAssociatedAccounts(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUserUniqueId", ReplyAction="SaasService/Saas/GetUserUniqueIdResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetUserUniqueIdErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring GetUserUniqueId(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUserUniqueId", ReplyAction="SaasService/Saas/GetUserUniqueIdResponse")]
+        System.IAsyncResult BeginGetUserUniqueId(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndGetUserUniqueId(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUserName", ReplyAction="SaasService/Saas/GetUserNameResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetUserNameErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring GetUserName(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUserName", ReplyAction="SaasService/Saas/GetUserNameResponse")]
+        System.IAsyncResult BeginGetUserName(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndGetUserName(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUserAccountName", ReplyAction="SaasService/Saas/GetUserAccountNameResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetUserAccountNameErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring GetUserAccountName(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUserAccountName", ReplyAction="SaasService/Saas/GetUserAccountNameResponse")]
+        System.IAsyncResult BeginGetUserAccountName(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndGetUserAccountName(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetIsNewLogin", ReplyAction="SaasService/Saas/GetIsNewLoginResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetIsNewLoginErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfboolean GetIsNewLogin(BelleFen.SaasApi.IsNewLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetIsNewLogin", ReplyAction="SaasService/Saas/GetIsNewLoginResponse")]
+        System.IAsyncResult BeginGetIsNewLogin(BelleFen.SaasApi.IsNewLoginRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndGetIsNewLogin(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityChangeMyPassword", ReplyAction="SaasService/Saas/SecurityChangeMyPasswordResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityChangeMyPasswordErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse SecurityChangeMyPassword(BelleFen.SaasApi.SaasSecurityChangeMyPasswordRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityChangeMyPassword", ReplyAction="SaasService/Saas/SecurityChangeMyPasswordResponse")]
+        System.IAsyncResult BeginSecurityChangeMyPassword(BelleFen.SaasApi.SaasSecurityChangeMyPasswordRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSecurityChangeMyPassword(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ResetPassword", ReplyAction="SaasService/Saas/ResetPasswordResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ResetPasswordErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse ResetPassword(BelleFen.SaasApi.ResetPasswordRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ResetPassword", ReplyAction="SaasService/Saas/ResetPasswordResponse")]
+        System.IAsyncResult BeginResetPassword(BelleFen.SaasApi.ResetPasswordRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndResetPassword(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasLogOut", ReplyAction="SaasService/Saas/SaasLogOutResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasLogOutErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse SaasLogOut(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasLogOut", ReplyAction="SaasService/Saas/SaasLogOutResponse")]
+        System.IAsyncResult BeginSaasLogOut(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSaasLogOut(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaasEaImpersonateAs", ReplyAction="SaasService/Saas/SaasEaImpersonateAsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SaasEaImpersonateAsErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse SaasEaImpersonateAs(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaasEaImpersonateAs", ReplyAction="SaasService/Saas/SaasEaImpersonateAsResponse")]
+        System.IAsyncResult BeginSaasEaImpersonateAs(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSaasEaImpersonateAs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/IsPermitted", ReplyAction="SaasService/Saas/IsPermittedResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/IsPermittedErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfbooleanuHEDJ7Dj IsPermitted(BelleFen.SaasApi.IsPermittedRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/IsPermitted", ReplyAction="SaasService/Saas/IsPermittedResponse")]
+        System.IAsyncResult BeginIsPermitted(BelleFen.SaasApi.IsPermittedRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfbooleanuHEDJ7Dj EndIsPermitted(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityGetDescriptorsForGroup", ReplyAction="SaasService/Saas/SecurityGetDescriptorsForGroupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityGetDescriptorsForGroupErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSecurityDescriptorJNMq6c8J SecurityGetDescriptorsForGroup(BelleFen.SaasApi.SecurityGetDescriptorsForGroupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityGetDescriptorsForGroup", ReplyAction="SaasService/Saas/SecurityGetDescriptorsForGroupResponse")]
+        System.IAsyncResult BeginSecurityGetDescriptorsForGroup(BelleFen.SaasApi.SecurityGetDescriptorsForGroupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSecurityDescriptorJNMq6c8J EndSecurityGetDescriptorsForGroup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityReplaceDescriptorsForGroup", ReplyAction="SaasService/Saas/SecurityReplaceDescriptorsForGroupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityReplaceDescriptorsForGroupErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse SecurityReplaceDescriptorsForGroup(BelleFen.SaasApi.SecurityReplaceDescriptorsForGroupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityReplaceDescriptorsForGroup", ReplyAction="SaasService/Saas/SecurityReplaceDescriptorsForGroupResponse")]
+        System.IAsyncResult BeginSecurityReplaceDescriptorsForGroup(BelleFen.SaasApi.SecurityReplaceDescriptorsForGroupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSecurityReplaceDescriptorsForGroup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityGetPermissions", ReplyAction="SaasService/Saas/SecurityGetPermissionsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityGetPermissionsErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj SecurityGetPermissions(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityGetPermissions", ReplyAction="SaasService/Saas/SecurityGetPermissionsResponse")]
+        System.IAsyncResult BeginSecurityGetPermissions(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj EndSecurityGetPermissions(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityGetPermissionsForGroup", ReplyAction="SaasService/Saas/SecurityGetPermissionsForGroupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityGetPermissionsForGroupErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj SecurityGetPermissionsForGroup(BelleFen.SaasApi.SecurityGetPermissionsForGroupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityGetPermissionsForGroup", ReplyAction="SaasService/Saas/SecurityGetPermissionsForGroupResponse")]
+        System.IAsyncResult BeginSecurityGetPermissionsForGroup(BelleFen.SaasApi.SecurityGetPermissionsForGroupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj EndSecurityGetPermissionsForGroup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SecurityReplacePermissionsForGroup", ReplyAction="SaasService/Saas/SecurityReplacePermissionsForGroupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/SecurityReplacePermissionsForGroupErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse SecurityReplacePermissionsForGroup(BelleFen.SaasApi.SecurityReplacePermissionsForGroupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SecurityReplacePermissionsForGroup", ReplyAction="SaasService/Saas/SecurityReplacePermissionsForGroupResponse")]
+        System.IAsyncResult BeginSecurityReplacePermissionsForGroup(BelleFen.SaasApi.SecurityReplacePermissionsForGroupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSecurityReplacePermissionsForGroup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonalizationGet", ReplyAction="SaasService/Saas/PersonalizationGetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PersonalizationGetErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj PersonalizationGet(BelleFen.SaasApi.PersonalizationGetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonalizationGet", ReplyAction="SaasService/Saas/PersonalizationGetResponse")]
+        System.IAsyncResult BeginPersonalizationGet(BelleFen.SaasApi.PersonalizationGetRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj EndPersonalizationGet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonalizationSet", ReplyAction="SaasService/Saas/PersonalizationSetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PersonalizationSetErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse PersonalizationSet(BelleFen.SaasApi.PersonalizationSetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonalizationSet", ReplyAction="SaasService/Saas/PersonalizationSetResponse")]
+        System.IAsyncResult BeginPersonalizationSet(BelleFen.SaasApi.PersonalizationSetRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndPersonalizationSet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonalizationReset", ReplyAction="SaasService/Saas/PersonalizationResetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PersonalizationResetErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse PersonalizationReset(BelleFen.SaasApi.PersonalizationResetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonalizationReset", ReplyAction="SaasService/Saas/PersonalizationResetResponse")]
+        System.IAsyncResult BeginPersonalizationReset(BelleFen.SaasApi.PersonalizationResetRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndPersonalizationReset(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonalizationResetAll", ReplyAction="SaasService/Saas/PersonalizationResetAllResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PersonalizationResetAllErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse PersonalizationResetAll(BelleFen.SaasApi.PersonalizationResetAllRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonalizationResetAll", ReplyAction="SaasService/Saas/PersonalizationResetAllResponse")]
+        System.IAsyncResult BeginPersonalizationResetAll(BelleFen.SaasApi.PersonalizationResetAllRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndPersonalizationResetAll(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ImportRouteInstructions", ReplyAction="SaasService/Saas/ImportRouteInstructionsResponse")]
+        BelleFen.SaasApi.BaseResponse ImportRouteInstructions(BelleFen.SaasApi.ImportRouteInstructionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ImportRouteInstructions", ReplyAction="SaasService/Saas/ImportRouteInstructionsResponse")]
+        System.IAsyncResult BeginImportRouteInstructions(BelleFen.SaasApi.ImportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndImportRouteInstructions(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LdapResetSync", ReplyAction="SaasService/Saas/LdapResetSyncResponse")]
+        BelleFen.SaasApi.LDAPResetSyncResponse LdapResetSync(BelleFen.SaasApi.LDAPResetSyncRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LdapResetSync", ReplyAction="SaasService/Saas/LdapResetSyncResponse")]
+        System.IAsyncResult BeginLdapResetSync(BelleFen.SaasApi.LDAPResetSyncRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LDAPResetSyncResponse EndLdapResetSync(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LogsUploaderKeepAlive", ReplyAction="SaasService/Saas/LogsUploaderKeepAliveResponse")]
+        BelleFen.SaasApi.LogsUploadingBaseResponse LogsUploaderKeepAlive(BelleFen.SaasApi.LogsUploadingKeepAliveRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LogsUploaderKeepAlive", ReplyAction="SaasService/Saas/LogsUploaderKeepAliveResponse")]
+        System.IAsyncResult BeginLogsUploaderKeepAlive(BelleFen.SaasApi.LogsUploadingKeepAliveRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LogsUploadingBaseResponse EndLogsUploaderKeepAlive(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/MonitoredProcessGetNames", ReplyAction="SaasService/Saas/MonitoredProcessGetNamesResponse")]
+        BelleFen.SaasApi.MonitoredProcessesResponse MonitoredProcessGetNames(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/MonitoredProcessGetNames", ReplyAction="SaasService/Saas/MonitoredProcessGetNamesResponse")]
+        System.IAsyncResult BeginMonitoredProcessGetNames(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.MonitoredProcessesResponse EndMonitoredProcessGetNames(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PerformUserAuthentication", ReplyAction="SaasService/Saas/PerformUserAuthenticationResponse")]
+        BelleFen.SaasApi.UserAuthenticationResponse PerformUserAuthentication(BelleFen.SaasApi.UserAuthenticationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PerformUserAuthentication", ReplyAction="SaasService/Saas/PerformUserAuthenticationResponse")]
+        System.IAsyncResult BeginPerformUserAuthentication(BelleFen.SaasApi.UserAuthenticationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UserAuthenticationResponse EndPerformUserAuthentication(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ResetLicenseFileCalculationTime", ReplyAction="SaasService/Saas/ResetLicenseFileCalculationTimeResponse")]
+        BelleFen.SaasApi.BaseResponse ResetLicenseFileCalculationTime(BelleFen.SaasApi.RecalculateLicenseFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ResetLicenseFileCalculationTime", ReplyAction="SaasService/Saas/ResetLicenseFileCalculationTimeResponse")]
+        System.IAsyncResult BeginResetLicenseFileCalculationTime(BelleFen.SaasApi.RecalculateLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndResetLicenseFileCalculationTime(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetFullLogging", ReplyAction="SaasService/Saas/SetFullLoggingResponse")]
+        BelleFen.SaasApi.BaseResponse SetFullLogging(BelleFen.SaasApi.SetFullLoggingRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetFullLogging", ReplyAction="SaasService/Saas/SetFullLoggingResponse")]
+        System.IAsyncResult BeginSetFullLogging(BelleFen.SaasApi.SetFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndSetFullLogging(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetLMServerFullLogging", ReplyAction="SaasService/Saas/SetLMServerFullLoggingResponse")]
+        BelleFen.SaasApi.BaseResponse SetLMServerFullLogging(BelleFen.SaasApi.SetLMServerFullLoggingRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetLMServerFullLogging", ReplyAction="SaasService/Saas/SetLMServerFullLoggingResponse")]
+        System.IAsyncResult BeginSetLMServerFullLogging(BelleFen.SaasApi.SetLMServerFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndSetLMServerFullLogging(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetProjectToUsageSessionByFeature", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByFeatureResponse")]
+        BelleFen.SaasApi.BaseResponse SetProjectToUsageSessionByFeature(BelleFen.SaasApi.SetProjectToUsageSessionByFeatureRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetProjectToUsageSessionByFeature", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByFeatureResponse")]
+        System.IAsyncResult BeginSetProjectToUsageSessionByFeature(BelleFen.SaasApi.SetProjectToUsageSessionByFeatureRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndSetProjectToUsageSessionByFeature(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetProjectToUsageSessionByProcess", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByProcessResponse")]
+        BelleFen.SaasApi.BaseResponse SetProjectToUsageSessionByProcess(BelleFen.SaasApi.SetProjectToUsageSessionByProcessRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetProjectToUsageSessionByProcess", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByProcessResponse")]
+        System.IAsyncResult BeginSetProjectToUsageSessionByProcess(BelleFen.SaasApi.SetProjectToUsageSessionByProcessRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndSetProjectToUsageSessionByProcess(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/StartLogsUploading", ReplyAction="SaasService/Saas/StartLogsUploadingResponse")]
+        BelleFen.SaasApi.LogsUploadingStartResponse StartLogsUploading(BelleFen.SaasApi.LogsUploadingStartRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/StartLogsUploading", ReplyAction="SaasService/Saas/StartLogsUploadingResponse")]
+        System.IAsyncResult BeginStartLogsUploading(BelleFen.SaasApi.LogsUploadingStartRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LogsUploadingStartResponse EndStartLogsUploading(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/TestEmailSettings", ReplyAction="SaasService/Saas/TestEmailSettingsResponse")]
+        BelleFen.SaasApi.BaseResponse TestEmailSettings(BelleFen.SaasApi.EmailSettingsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/TestEmailSettings", ReplyAction="SaasService/Saas/TestEmailSettingsResponse")]
+        System.IAsyncResult BeginTestEmailSettings(BelleFen.SaasApi.EmailSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndTestEmailSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/TestSMSSettings", ReplyAction="SaasService/Saas/TestSMSSettingsResponse")]
+        BelleFen.SaasApi.BaseResponse TestSMSSettings(BelleFen.SaasApi.TestSmsSettingsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/TestSMSSettings", ReplyAction="SaasService/Saas/TestSMSSettingsResponse")]
+        System.IAsyncResult BeginTestSMSSettings(BelleFen.SaasApi.TestSmsSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndTestSMSSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateAlertRule", ReplyAction="SaasService/Saas/UpdateAlertRuleResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateAlertRule", ReplyAction="SaasService/Saas/UpdateAlertRuleResponse")]
+        System.IAsyncResult BeginUpdateAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateAlertRule(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateAlertRuleComponents", ReplyAction="SaasService/Saas/UpdateAlertRuleComponentsResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateAlertRuleComponents(BelleFen.SaasApi.UpdateAlertRuleComponentsDataRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateAlertRuleComponents", ReplyAction="SaasService/Saas/UpdateAlertRuleComponentsResponse")]
+        System.IAsyncResult BeginUpdateAlertRuleComponents(BelleFen.SaasApi.UpdateAlertRuleComponentsDataRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateAlertRuleComponents(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateCheckoutPolicy", ReplyAction="SaasService/Saas/UpdateCheckoutPolicyResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateCheckoutPolicy(BelleFen.SaasApi.UpdateCheckoutPolicyRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateCheckoutPolicy", ReplyAction="SaasService/Saas/UpdateCheckoutPolicyResponse")]
+        System.IAsyncResult BeginUpdateCheckoutPolicy(BelleFen.SaasApi.UpdateCheckoutPolicyRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateCheckoutPolicy(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateDenialsSettings", ReplyAction="SaasService/Saas/UpdateDenialsSettingsResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateDenialsSettings(BelleFen.SaasApi.DenialsSettingsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateDenialsSettings", ReplyAction="SaasService/Saas/UpdateDenialsSettingsResponse")]
+        System.IAsyncResult BeginUpdateDenialsSettings(BelleFen.SaasApi.DenialsSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateDenialsSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateEmailSMSSettings", ReplyAction="SaasService/Saas/UpdateEmailSMSSettingsResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateEmailSMSSettings(BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateEmailSMSSettings", ReplyAction="SaasService/Saas/UpdateEmailSMSSettingsResponse")]
+        System.IAsyncResult BeginUpdateEmailSMSSettings(BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateEmailSMSSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateExcludedDenials", ReplyAction="SaasService/Saas/UpdateExcludedDenialsResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateExcludedDenials(BelleFen.SaasApi.ExcludedDenialsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateExcludedDenials", ReplyAction="SaasService/Saas/UpdateExcludedDenialsResponse")]
+        System.IAsyncResult BeginUpdateExcludedDenials(BelleFen.SaasApi.ExcludedDenialsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateExcludedDenials(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateFileFetchConfig", ReplyAction="SaasService/Saas/UpdateFileFetchConfigResponse")]
+        BelleFen.SaasApi.UpdateFileFetchConfigResponse UpdateFileFetchConfig(BelleFen.SaasApi.UpdateFileFetchConfigRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateFileFetchConfig", ReplyAction="SaasService/Saas/UpdateFileFetchConfigResponse")]
+        System.IAsyncResult BeginUpdateFileFetchConfig(BelleFen.SaasApi.UpdateFileFetchConfigRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UpdateFileFetchConfigResponse EndUpdateFileFetchConfig(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateRouterGroupsAndComponents", ReplyAction="SaasService/Saas/UpdateRouterGroupsAndComponentsResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateRouterGroupsAndComponents(BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateRouterGroupsAndComponents", ReplyAction="SaasService/Saas/UpdateRouterGroupsAndComponentsResponse")]
+        System.IAsyncResult BeginUpdateRouterGroupsAndComponents(BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateRouterGroupsAndComponents(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/UpdateTrustedAuthenticationConfigurationResponse")]
+        BelleFen.SaasApi.BaseResponse UpdateTrustedAuthenticationConfiguration(BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/UpdateTrustedAuthenticationConfigurationResponse")]
+        System.IAsyncResult BeginUpdateTrustedAuthenticationConfiguration(BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndUpdateTrustedAuthenticationConfiguration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UploadLicenseFile", ReplyAction="SaasService/Saas/UploadLicenseFileResponse")]
+        BelleFen.SaasApi.UploadLicenseFileResponse UploadLicenseFile(BelleFen.SaasApi.UploadLicenseFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UploadLicenseFile", ReplyAction="SaasService/Saas/UploadLicenseFileResponse")]
+        System.IAsyncResult BeginUploadLicenseFile(BelleFen.SaasApi.UploadLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UploadLicenseFileResponse EndUploadLicenseFile(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonCreate", ReplyAction="SaasService/Saas/PersonCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/PersonCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint PersonCreate(BelleFen.SaasApi.SaasPerson personDetails);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonCreate", ReplyAction="SaasService/Saas/PersonCreateResponse")]
+        System.IAsyncResult BeginPersonCreate(BelleFen.SaasApi.SaasPerson personDetails, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndPersonCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonDelete", ReplyAction="SaasService/Saas/PersonDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/PersonDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse PersonDelete(BelleFen.SaasApi.SaasPersonIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonDelete", ReplyAction="SaasService/Saas/PersonDeleteResponse")]
+        System.IAsyncResult BeginPersonDelete(BelleFen.SaasApi.SaasPersonIdRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndPersonDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonUpdate", ReplyAction="SaasService/Saas/PersonUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/PersonUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse PersonUpdate(BelleFen.SaasApi.SaasPerson personDetails);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonUpdate", ReplyAction="SaasService/Saas/PersonUpdateResponse")]
+        System.IAsyncResult BeginPersonUpdate(BelleFen.SaasApi.SaasPerson personDetails, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndPersonUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonGetInfo", ReplyAction="SaasService/Saas/PersonGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/PersonGetInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasPersonWscvO_Pyi PersonGetInfo(BelleFen.SaasApi.LoadPersonRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PersonGetInfo", ReplyAction="SaasService/Saas/PersonGetInfoResponse")]
+        System.IAsyncResult BeginPersonGetInfo(BelleFen.SaasApi.LoadPersonRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasPersonWscvO_Pyi EndPersonGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationCreate", ReplyAction="SaasService/Saas/RegistrationCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint RegistrationCreate(BelleFen.SaasApi.SaasRegistration register);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationCreate", ReplyAction="SaasService/Saas/RegistrationCreateResponse")]
+        System.IAsyncResult BeginRegistrationCreate(BelleFen.SaasApi.SaasRegistration register, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndRegistrationCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationDelete", ReplyAction="SaasService/Saas/RegistrationDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse RegistrationDelete(BelleFen.SaasApi.RegistrationDeleteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationDelete", ReplyAction="SaasService/Saas/RegistrationDeleteResponse")]
+        System.IAsyncResult BeginRegistrationDelete(BelleFen.SaasApi.RegistrationDeleteRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndRegistrationDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationValidate", ReplyAction="SaasService/Saas/RegistrationValidateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationValidateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfSaasRegistrationDetailsN_SBGgTee RegistrationValidate(BelleFen.SaasApi.RegistrationValidationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationValidate", ReplyAction="SaasService/Saas/RegistrationValidateResponse")]
+        System.IAsyncResult BeginRegistrationValidate(BelleFen.SaasApi.RegistrationValidationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfSaasRegistrationDetailsN_SBGgTee EndRegistrationValidate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationGetInfo", ReplyAction="SaasService/Saas/RegistrationGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationGetInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasRegistrationN_SBGgTee RegistrationGetInfo(BelleFen.SaasApi.RegistrationListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationGetInfo", ReplyAction="SaasService/Saas/RegistrationGetInfoResponse")]
+        System.IAsyncResult BeginRegistrationGetInfo(BelleFen.SaasApi.RegistrationListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasRegistrationN_SBGgTee EndRegistrationGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetCountries", ReplyAction="SaasService/Saas/GetCountriesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/GetCountriesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfCountryWUeOuCFA GetCountries(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetCountries", ReplyAction="SaasService/Saas/GetCountriesResponse")]
+        System.IAsyncResult BeginGetCountries(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfCountryWUeOuCFA EndGetCountries(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationSetIgnore", ReplyAction="SaasService/Saas/RegistrationSetIgnoreResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationSetIgnoreExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse RegistrationSetIgnore(BelleFen.SaasApi.RegistrationSetIgnoreRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationSetIgnore", ReplyAction="SaasService/Saas/RegistrationSetIgnoreResponse")]
+        System.IAsyncResult BeginRegistrationSetIgnore(BelleFen.SaasApi.RegistrationSetIgnoreRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndRegistrationSetIgnore(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RegistrationGenerateId", ReplyAction="SaasService/Saas/RegistrationGenerateIdResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RegistrationGenerateIdExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring RegistrationGenerateId(BelleFen.SaasApi.RegistrationGenerateIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RegistrationGenerateId", ReplyAction="SaasService/Saas/RegistrationGenerateIdResponse")]
+        System.IAsyncResult BeginRegistrationGenerateId(BelleFen.SaasApi.RegistrationGenerateIdRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndRegistrationGenerateId(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LoadNotifications", ReplyAction="SaasService/Saas/LoadNotificationsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/LoadNotificationsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfNotificationbckwsqdY LoadNotifications(BelleFen.SaasApi.SaasRequest saasRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LoadNotifications", ReplyAction="SaasService/Saas/LoadNotificationsResponse")]
+        System.IAsyncResult BeginLoadNotifications(BelleFen.SaasApi.SaasRequest saasRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfNotificationbckwsqdY EndLoadNotifications(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/MarkAsRead", ReplyAction="SaasService/Saas/MarkAsReadResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/MarkAsReadExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse MarkAsRead(BelleFen.SaasApi.NotificationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/MarkAsRead", ReplyAction="SaasService/Saas/MarkAsReadResponse")]
+        System.IAsyncResult BeginMarkAsRead(BelleFen.SaasApi.NotificationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndMarkAsRead(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RemoveNotification", ReplyAction="SaasService/Saas/RemoveNotificationResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RemoveNotificationExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse RemoveNotification(BelleFen.SaasApi.NotificationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RemoveNotification", ReplyAction="SaasService/Saas/RemoveNotificationResponse")]
+        System.IAsyncResult BeginRemoveNotification(BelleFen.SaasApi.NotificationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndRemoveNotification(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/RemoveNotificationByType", ReplyAction="SaasService/Saas/RemoveNotificationByTypeResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/RemoveNotificationByTypeExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse RemoveNotificationByType(BelleFen.SaasApi.NotificationTypeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/RemoveNotificationByType", ReplyAction="SaasService/Saas/RemoveNotificationByTypeResponse")]
+        System.IAsyncResult BeginRemoveNotificationByType(BelleFen.SaasApi.NotificationTypeRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndRemoveNotificationByType(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SaveNotification", ReplyAction="SaasService/Saas/SaveNotificationResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SaveNotificationExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse SaveNotification(BelleFen.SaasApi.SaveNotificationDto notification);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SaveNotification", ReplyAction="SaasService/Saas/SaveNotificationResponse")]
+        System.IAsyncResult BeginSaveNotification(BelleFen.SaasApi.SaveNotificationDto notification, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSaveNotification(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamDelete", ReplyAction="SaasService/Saas/SysParamDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse SysParamDelete(BelleFen.SaasApi.SysParamRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamDelete", ReplyAction="SaasService/Saas/SysParamDeleteResponse")]
+        System.IAsyncResult BeginSysParamDelete(BelleFen.SaasApi.SysParamRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSysParamDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamCreate", ReplyAction="SaasService/Saas/SysParamCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint SysParamCreate(BelleFen.SaasApi.SysParamDetails sysParam);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamCreate", ReplyAction="SaasService/Saas/SysParamCreateResponse")]
+        System.IAsyncResult BeginSysParamCreate(BelleFen.SaasApi.SysParamDetails sysParam, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndSysParamCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamSave", ReplyAction="SaasService/Saas/SysParamSaveResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamSaveExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse SysParamSave(BelleFen.SaasApi.SysParamSaveDto parameter);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamSave", ReplyAction="SaasService/Saas/SysParamSaveResponse")]
+        System.IAsyncResult BeginSysParamSave(BelleFen.SaasApi.SysParamSaveDto parameter, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSysParamSave(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamUpdate", ReplyAction="SaasService/Saas/SysParamUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse SysParamUpdate(BelleFen.SaasApi.SysParamDetails sysParam);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamUpdate", ReplyAction="SaasService/Saas/SysParamUpdateResponse")]
+        System.IAsyncResult BeginSysParamUpdate(BelleFen.SaasApi.SysParamDetails sysParam, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndSysParamUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamGetInfo", ReplyAction="SaasService/Saas/SysParamGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamGetInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSysParamDetailsbckwsqdY SysParamGetInfo(BelleFen.SaasApi.SysParamRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamGetInfo", ReplyAction="SaasService/Saas/SysParamGetInfoResponse")]
+        System.IAsyncResult BeginSysParamGetInfo(BelleFen.SaasApi.SysParamRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSysParamDetailsbckwsqdY EndSysParamGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SysParamGetValue", ReplyAction="SaasService/Saas/SysParamGetValueResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/SysParamGetValueExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfanyType SysParamGetValue(BelleFen.SaasApi.SysParamNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SysParamGetValue", ReplyAction="SaasService/Saas/SysParamGetValueResponse")]
+        System.IAsyncResult BeginSysParamGetValue(BelleFen.SaasApi.SysParamNameRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfanyType EndSysParamGetValue(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGetStatus", ReplyAction="SaasService/Saas/UserGetStatusResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UserGetStatusExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfUserCurrentStatusWscvO_Pyi UserGetStatus(BelleFen.SaasApi.UserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGetStatus", ReplyAction="SaasService/Saas/UserGetStatusResponse")]
+        System.IAsyncResult BeginUserGetStatus(BelleFen.SaasApi.UserRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfUserCurrentStatusWscvO_Pyi EndUserGetStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserUpdateLoginDetails", ReplyAction="SaasService/Saas/UserUpdateLoginDetailsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UserUpdateLoginDetailsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse UserUpdateLoginDetails(BelleFen.SaasApi.UserUpdateLoginDetailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserUpdateLoginDetails", ReplyAction="SaasService/Saas/UserUpdateLoginDetailsResponse")]
+        System.IAsyncResult BeginUserUpdateLoginDetails(BelleFen.SaasApi.UserUpdateLoginDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndUserUpdateLoginDetails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGetLoginInfo", ReplyAction="SaasService/Saas/UserGetLoginInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UserGetLoginInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfSaasUserLoginInfoWscvO_Pyi UserGetLoginInfo(BelleFen.SaasApi.UserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGetLoginInfo", ReplyAction="SaasService/Saas/UserGetLoginInfoResponse")]
+        System.IAsyncResult BeginUserGetLoginInfo(BelleFen.SaasApi.UserRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfSaasUserLoginInfoWscvO_Pyi EndUserGetLoginInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserNameIsAvailable", ReplyAction="SaasService/Saas/UserNameIsAvailableResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UserNameIsAvailableExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean UserNameIsAvailable(BelleFen.SaasApi.UserNameIsAvailableRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserNameIsAvailable", ReplyAction="SaasService/Saas/UserNameIsAvailableResponse")]
+        System.IAsyncResult BeginUserNameIsAvailable(BelleFen.SaasApi.UserNameIsAvailableRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndUserNameIsAvailable(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/EmailIsAvailable", ReplyAction="SaasService/Saas/EmailIsAvailableResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/EmailIsAvailableExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean EmailIsAvailable(BelleFen.SaasApi.EmailIsAvailableRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/EmailIsAvailable", ReplyAction="SaasService/Saas/EmailIsAvailableResponse")]
+        System.IAsyncResult BeginEmailIsAvailable(BelleFen.SaasApi.EmailIsAvailableRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndEmailIsAvailable(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGetProviders", ReplyAction="SaasService/Saas/UserGetProvidersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UserGetProvidersExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfUserGetProvidersReplyWscvO_Pyi UserGetProviders(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGetProviders", ReplyAction="SaasService/Saas/UserGetProvidersResponse")]
+        System.IAsyncResult BeginUserGetProviders(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfUserGetProvidersReplyWscvO_Pyi EndUserGetProviders(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UnsubscribeExpiredMails", ReplyAction="SaasService/Saas/UnsubscribeExpiredMailsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UnsubscribeExpiredMailsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean UnsubscribeExpiredMails(BelleFen.SaasApi.UnsubscribeExpiredMailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UnsubscribeExpiredMails", ReplyAction="SaasService/Saas/UnsubscribeExpiredMailsResponse")]
+        System.IAsyncResult BeginUnsubscribeExpiredMails(BelleFen.SaasApi.UnsubscribeExpiredMailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndUnsubscribeExpiredMails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/CancelGDPR", ReplyAction="SaasService/Saas/CancelGDPRResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/CancelGDPRExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean CancelGDPR(BelleFen.SaasApi.UnsubscribeExpiredMailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/CancelGDPR", ReplyAction="SaasService/Saas/CancelGDPRResponse")]
+        System.IAsyncResult BeginCancelGDPR(BelleFen.SaasApi.UnsubscribeExpiredMailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndCancelGDPR(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGroupCreate", ReplyAction="SaasService/Saas/UserGroupCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/UserGroupCreateErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfint UserGroupCreate(BelleFen.SaasApi.UserGroupCreateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGroupCreate", ReplyAction="SaasService/Saas/UserGroupCreateResponse")]
+        System.IAsyncResult BeginUserGroupCreate(BelleFen.SaasApi.UserGroupCreateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndUserGroupCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGroupDelete", ReplyAction="SaasService/Saas/UserGroupDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/UserGroupDeleteErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse UserGroupDelete(BelleFen.SaasApi.UserGroupDeleteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGroupDelete", ReplyAction="SaasService/Saas/UserGroupDeleteResponse")]
+        System.IAsyncResult BeginUserGroupDelete(BelleFen.SaasApi.UserGroupDeleteRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndUserGroupDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGroupUpdate", ReplyAction="SaasService/Saas/UserGroupUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/UserGroupUpdateErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse UserGroupUpdate(BelleFen.SaasApi.UserGroupUpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGroupUpdate", ReplyAction="SaasService/Saas/UserGroupUpdateResponse")]
+        System.IAsyncResult BeginUserGroupUpdate(BelleFen.SaasApi.UserGroupUpdateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndUserGroupUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGroupGetInfo", ReplyAction="SaasService/Saas/UserGroupGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/UserGroupGetInfoErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasUserGroupWscvO_Pyi UserGroupGetInfo(BelleFen.SaasApi.UserGroupGetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGroupGetInfo", ReplyAction="SaasService/Saas/UserGroupGetInfoResponse")]
+        System.IAsyncResult BeginUserGroupGetInfo(BelleFen.SaasApi.UserGroupGetRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasUserGroupWscvO_Pyi EndUserGroupGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UserGroupOfUser", ReplyAction="SaasService/Saas/UserGroupOfUserResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/UserGroupOfUserErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasUserGroupWscvO_Pyi UserGroupOfUser(BelleFen.SaasApi.UserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UserGroupOfUser", ReplyAction="SaasService/Saas/UserGroupOfUserResponse")]
+        System.IAsyncResult BeginUserGroupOfUser(BelleFen.SaasApi.UserRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasUserGroupWscvO_Pyi EndUserGroupOfUser(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountCreate", ReplyAction="SaasService/Saas/AccountCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint AccountCreate(BelleFen.SaasApi.AccountCreateRequest createRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountCreate", ReplyAction="SaasService/Saas/AccountCreateResponse")]
+        System.IAsyncResult BeginAccountCreate(BelleFen.SaasApi.AccountCreateRequest createRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndAccountCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountPortsUpdate", ReplyAction="SaasService/Saas/AccountPortsUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountPortsUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean AccountPortsUpdate(BelleFen.SaasApi.AccountPortsUpdateRequest accountPortsUpdateRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountPortsUpdate", ReplyAction="SaasService/Saas/AccountPortsUpdateResponse")]
+        System.IAsyncResult BeginAccountPortsUpdate(BelleFen.SaasApi.AccountPortsUpdateRequest accountPortsUpdateRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndAccountPortsUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountChangeStatus", ReplyAction="SaasService/Saas/AccountChangeStatusResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountChangeStatusExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AccountChangeStatus(BelleFen.SaasApi.ChangeAccountStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountChangeStatus", ReplyAction="SaasService/Saas/AccountChangeStatusResponse")]
+        System.IAsyncResult BeginAccountChangeStatus(BelleFen.SaasApi.ChangeAccountStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAccountChangeStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ChangeCommercialStatus", ReplyAction="SaasService/Saas/ChangeCommercialStatusResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ChangeCommercialStatusExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ChangeCommercialStatus(BelleFen.SaasApi.ChangeCommercialAccountStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ChangeCommercialStatus", ReplyAction="SaasService/Saas/ChangeCommercialStatusResponse")]
+        System.IAsyncResult BeginChangeCommercialStatus(BelleFen.SaasApi.ChangeCommercialAccountStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndChangeCommercialStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountDelete", ReplyAction="SaasService/Saas/AccountDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AccountDelete(BelleFen.SaasApi.DeleteAccountRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountDelete", ReplyAction="SaasService/Saas/AccountDeleteResponse")]
+        System.IAsyncResult BeginAccountDelete(BelleFen.SaasApi.DeleteAccountRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAccountDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountUpdate", ReplyAction="SaasService/Saas/AccountUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AccountUpdate(BelleFen.SaasApi.UpdateAccountRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountUpdate", ReplyAction="SaasService/Saas/AccountUpdateResponse")]
+        System.IAsyncResult BeginAccountUpdate(BelleFen.SaasApi.UpdateAccountRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAccountUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountMapOlmServersAccounts", ReplyAction="SaasService/Saas/AccountMapOlmServersAccountsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountMapOlmServersAccountsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AccountMapOlmServersAccounts(BelleFen.SaasApi.AccountMapOlmServersAccountsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountMapOlmServersAccounts", ReplyAction="SaasService/Saas/AccountMapOlmServersAccountsResponse")]
+        System.IAsyncResult BeginAccountMapOlmServersAccounts(BelleFen.SaasApi.AccountMapOlmServersAccountsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAccountMapOlmServersAccounts(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetInfo", ReplyAction="SaasService/Saas/AccountGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasAccountc_P_PKiGox AccountGetInfo(BelleFen.SaasApi.GetAccountRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetInfo", ReplyAction="SaasService/Saas/AccountGetInfoResponse")]
+        System.IAsyncResult BeginAccountGetInfo(BelleFen.SaasApi.GetAccountRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasAccountc_P_PKiGox EndAccountGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetEval", ReplyAction="SaasService/Saas/AccountGetEvalResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetEvalExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfAccountEmailAlertc_P_PKiGox AccountGetEval(BelleFen.SaasApi.ExpiringCustomersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetEval", ReplyAction="SaasService/Saas/AccountGetEvalResponse")]
+        System.IAsyncResult BeginAccountGetEval(BelleFen.SaasApi.ExpiringCustomersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfAccountEmailAlertc_P_PKiGox EndAccountGetEval(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetExpiringCustomers", ReplyAction="SaasService/Saas/AccountGetExpiringCustomersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetExpiringCustomersExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfAccountEmailAlertc_P_PKiGox AccountGetExpiringCustomers(BelleFen.SaasApi.ExpiringCustomersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetExpiringCustomers", ReplyAction="SaasService/Saas/AccountGetExpiringCustomersResponse")]
+        System.IAsyncResult BeginAccountGetExpiringCustomers(BelleFen.SaasApi.ExpiringCustomersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfAccountEmailAlertc_P_PKiGox EndAccountGetExpiringCustomers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountUpdateEval", ReplyAction="SaasService/Saas/AccountUpdateEvalResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountUpdateEvalExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AccountUpdateEval(BelleFen.SaasApi.AccountUpdateEvalRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountUpdateEval", ReplyAction="SaasService/Saas/AccountUpdateEvalResponse")]
+        System.IAsyncResult BeginAccountUpdateEval(BelleFen.SaasApi.AccountUpdateEvalRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAccountUpdateEval(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetAdminUser", ReplyAction="SaasService/Saas/AccountGetAdminUserResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetAdminUserExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfSaasPersonWscvO_Pyi AccountGetAdminUser(BelleFen.SaasApi.GetAccountAdminRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetAdminUser", ReplyAction="SaasService/Saas/AccountGetAdminUserResponse")]
+        System.IAsyncResult BeginAccountGetAdminUser(BelleFen.SaasApi.GetAccountAdminRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfSaasPersonWscvO_Pyi EndAccountGetAdminUser(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetBillingAccountDetails", ReplyAction="SaasService/Saas/GetBillingAccountDetailsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/GetBillingAccountDetailsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfBillingAccountDetailsWscvO_Pyi GetBillingAccountDetails(BelleFen.SaasApi.AccountIdIsAvailableRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetBillingAccountDetails", ReplyAction="SaasService/Saas/GetBillingAccountDetailsResponse")]
+        System.IAsyncResult BeginGetBillingAccountDetails(BelleFen.SaasApi.AccountIdIsAvailableRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfBillingAccountDetailsWscvO_Pyi EndGetBillingAccountDetails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseFeatures", ReplyAction="SaasService/Saas/GetLicenseFeaturesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/GetLicenseFeaturesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfAccountLicenseResponsec_P_PKiGox GetLicenseFeatures(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseFeatures", ReplyAction="SaasService/Saas/GetLicenseFeaturesResponse")]
+        System.IAsyncResult BeginGetLicenseFeatures(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfAccountLicenseResponsec_P_PKiGox EndGetLicenseFeatures(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetOverusedAccounts", ReplyAction="SaasService/Saas/GetOverusedAccountsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/GetOverusedAccountsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfOverusedAccountResponsec_P_PKiGox GetOverusedAccounts(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetOverusedAccounts", ReplyAction="SaasService/Saas/GetOverusedAccountsResponse")]
+        System.IAsyncResult BeginGetOverusedAccounts(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfOverusedAccountResponsec_P_PKiGox EndGetOverusedAccounts(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateLicenseFeatures", ReplyAction="SaasService/Saas/UpdateLicenseFeaturesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/UpdateLicenseFeaturesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean UpdateLicenseFeatures(BelleFen.SaasApi.LicenceFeaturesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateLicenseFeatures", ReplyAction="SaasService/Saas/UpdateLicenseFeaturesResponse")]
+        System.IAsyncResult BeginUpdateLicenseFeatures(BelleFen.SaasApi.LicenceFeaturesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndUpdateLicenseFeatures(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddQuoteToCRM", ReplyAction="SaasService/Saas/AddQuoteToCRMResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AddQuoteToCRMExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean AddQuoteToCRM(BelleFen.SaasApi.QuoteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddQuoteToCRM", ReplyAction="SaasService/Saas/AddQuoteToCRMResponse")]
+        System.IAsyncResult BeginAddQuoteToCRM(BelleFen.SaasApi.QuoteRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndAddQuoteToCRM(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccounIdIsAvailable", ReplyAction="SaasService/Saas/AccounIdIsAvailableResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccounIdIsAvailableExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean AccounIdIsAvailable(BelleFen.SaasApi.AccountIdIsAvailableRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccounIdIsAvailable", ReplyAction="SaasService/Saas/AccounIdIsAvailableResponse")]
+        System.IAsyncResult BeginAccounIdIsAvailable(BelleFen.SaasApi.AccountIdIsAvailableRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndAccounIdIsAvailable(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetNames", ReplyAction="SaasService/Saas/AccountGetNamesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetNamesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring AccountGetNames(BelleFen.SaasApi.AccountGetNamesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetNames", ReplyAction="SaasService/Saas/AccountGetNamesResponse")]
+        System.IAsyncResult BeginAccountGetNames(BelleFen.SaasApi.AccountGetNamesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndAccountGetNames(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetLicenses", ReplyAction="SaasService/Saas/AccountGetLicensesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetLicensesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring AccountGetLicenses(BelleFen.SaasApi.AccountGetLicenseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetLicenses", ReplyAction="SaasService/Saas/AccountGetLicensesResponse")]
+        System.IAsyncResult BeginAccountGetLicenses(BelleFen.SaasApi.AccountGetLicenseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndAccountGetLicenses(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AccountGetLicense", ReplyAction="SaasService/Saas/AccountGetLicenseResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AccountGetLicenseExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring AccountGetLicense(BelleFen.SaasApi.AccountGetLicenseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AccountGetLicense", ReplyAction="SaasService/Saas/AccountGetLicenseResponse")]
+        System.IAsyncResult BeginAccountGetLicense(BelleFen.SaasApi.AccountGetLicenseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndAccountGetLicense(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/BravaTiaMessage", ReplyAction="SaasService/Saas/BravaTiaMessageResponse")]
+        BelleFen.SaasApi.SaasULMMessage BravaTiaMessage(BelleFen.SaasApi.SaasULMMessage request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/BravaTiaMessage", ReplyAction="SaasService/Saas/BravaTiaMessageResponse")]
+        System.IAsyncResult BeginBravaTiaMessage(BelleFen.SaasApi.SaasULMMessage request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasULMMessage EndBravaTiaMessage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LogOut", ReplyAction="SaasService/Saas/LogOutResponse")]
+        void LogOut();
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LogOut", ReplyAction="SaasService/Saas/LogOutResponse")]
+        System.IAsyncResult BeginLogOut(System.AsyncCallback callback, object asyncState);
+        
+        void EndLogOut(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/Ping", ReplyAction="SaasService/Saas/PingResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/PingErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring Ping(BelleFen.SaasApi.SaasRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/Ping", ReplyAction="SaasService/Saas/PingResponse")]
+        System.IAsyncResult BeginPing(BelleFen.SaasApi.SaasRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndPing(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AuditGetRecords", ReplyAction="SaasService/Saas/AuditGetRecordsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AuditGetRecordsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasAudit_SsbTFtFO AuditGetRecords(BelleFen.SaasApi.LoadAuditRecords request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AuditGetRecords", ReplyAction="SaasService/Saas/AuditGetRecordsResponse")]
+        System.IAsyncResult BeginAuditGetRecords(BelleFen.SaasApi.LoadAuditRecords request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasAudit_SsbTFtFO EndAuditGetRecords(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AuditGetRecordDetails", ReplyAction="SaasService/Saas/AuditGetRecordDetailsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AuditGetRecordDetailsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfbase64Binary AuditGetRecordDetails(BelleFen.SaasApi.GetAuditDetailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AuditGetRecordDetails", ReplyAction="SaasService/Saas/AuditGetRecordDetailsResponse")]
+        System.IAsyncResult BeginAuditGetRecordDetails(BelleFen.SaasApi.GetAuditDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfbase64Binary EndAuditGetRecordDetails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbExists", ReplyAction="SaasService/Saas/ConfigDbExistsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbExistsErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfboolean ConfigDbExists(BelleFen.SaasApi.ConfigDbExistsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbExists", ReplyAction="SaasService/Saas/ConfigDbExistsResponse")]
+        System.IAsyncResult BeginConfigDbExists(BelleFen.SaasApi.ConfigDbExistsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndConfigDbExists(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbCreate", ReplyAction="SaasService/Saas/ConfigDbCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbCreateErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfboolean ConfigDbCreate(BelleFen.SaasApi.ConfigDbCreateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbCreate", ReplyAction="SaasService/Saas/ConfigDbCreateResponse")]
+        System.IAsyncResult BeginConfigDbCreate(BelleFen.SaasApi.ConfigDbCreateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndConfigDbCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbUpgrade", ReplyAction="SaasService/Saas/ConfigDbUpgradeResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbUpgradeErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse ConfigDbUpgrade(BelleFen.SaasApi.ConfigDbUpgradeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbUpgrade", ReplyAction="SaasService/Saas/ConfigDbUpgradeResponse")]
+        System.IAsyncResult BeginConfigDbUpgrade(BelleFen.SaasApi.ConfigDbUpgradeRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigDbUpgrade(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbUpgradeAll", ReplyAction="SaasService/Saas/ConfigDbUpgradeAllResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbUpgradeAllErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse ConfigDbUpgradeAll(BelleFen.SaasApi.ConfigDbUpgradeAllRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbUpgradeAll", ReplyAction="SaasService/Saas/ConfigDbUpgradeAllResponse")]
+        System.IAsyncResult BeginConfigDbUpgradeAll(BelleFen.SaasApi.ConfigDbUpgradeAllRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigDbUpgradeAll(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDatabaseVersion", ReplyAction="SaasService/Saas/GetDatabaseVersionResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/GetDatabaseVersionErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponseOfstring GetDatabaseVersion(BelleFen.SaasApi.GetDatabaseVersionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDatabaseVersion", ReplyAction="SaasService/Saas/GetDatabaseVersionResponse")]
+        System.IAsyncResult BeginGetDatabaseVersion(BelleFen.SaasApi.GetDatabaseVersionRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndGetDatabaseVersion(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbBackup", ReplyAction="SaasService/Saas/ConfigDbBackupResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbBackupErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse ConfigDbBackup(BelleFen.SaasApi.ConfigDbBackupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbBackup", ReplyAction="SaasService/Saas/ConfigDbBackupResponse")]
+        System.IAsyncResult BeginConfigDbBackup(BelleFen.SaasApi.ConfigDbBackupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigDbBackup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/BackupBravatiaServerDbs", ReplyAction="SaasService/Saas/BackupBravatiaServerDbsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/BackupBravatiaServerDbsErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse BackupBravatiaServerDbs(BelleFen.SaasApi.BackupBravatiaServerDbsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/BackupBravatiaServerDbs", ReplyAction="SaasService/Saas/BackupBravatiaServerDbsResponse")]
+        System.IAsyncResult BeginBackupBravatiaServerDbs(BelleFen.SaasApi.BackupBravatiaServerDbsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndBackupBravatiaServerDbs(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/BackupSaasDb", ReplyAction="SaasService/Saas/BackupSaasDbResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/BackupSaasDbErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse BackupSaasDb(BelleFen.SaasApi.BackupSaasDbRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/BackupSaasDb", ReplyAction="SaasService/Saas/BackupSaasDbResponse")]
+        System.IAsyncResult BeginBackupSaasDb(BelleFen.SaasApi.BackupSaasDbRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndBackupSaasDb(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigDbRemove", ReplyAction="SaasService/Saas/ConfigDbRemoveResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ConfigDbRemoveErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
+        BelleFen.SaasApi.SaasResponse ConfigDbRemove(BelleFen.SaasApi.ConfigDbRemoveRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigDbRemove", ReplyAction="SaasService/Saas/ConfigDbRemoveResponse")]
+        System.IAsyncResult BeginConfigDbRemove(BelleFen.SaasApi.ConfigDbRemoveRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigDbRemove(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigGetDataStatusDate", ReplyAction="SaasService/Saas/ConfigGetDataStatusDateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigGetDataStatusDateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfdateTime ConfigGetDataStatusDate(BelleFen.SaasApi.ConfigDbStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigGetDataStatusDate", ReplyAction="SaasService/Saas/ConfigGetDataStatusDateResponse")]
+        System.IAsyncResult BeginConfigGetDataStatusDate(BelleFen.SaasApi.ConfigDbStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfdateTime EndConfigGetDataStatusDate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigGetLmServers", ReplyAction="SaasService/Saas/ConfigGetLmServersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigGetLmServersExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasLicenseServercFnLKezn ConfigGetLmServers(BelleFen.SaasApi.ConfigGetLmServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigGetLmServers", ReplyAction="SaasService/Saas/ConfigGetLmServersResponse")]
+        System.IAsyncResult BeginConfigGetLmServers(BelleFen.SaasApi.ConfigGetLmServersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasLicenseServercFnLKezn EndConfigGetLmServers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetTimeZones", ReplyAction="SaasService/Saas/GetTimeZonesResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/GetTimeZonesExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.TimeZone[] GetTimeZones();
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetTimeZones", ReplyAction="SaasService/Saas/GetTimeZonesResponse")]
+        System.IAsyncResult BeginGetTimeZones(System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.TimeZone[] EndGetTimeZones(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigGetLmPaths", ReplyAction="SaasService/Saas/ConfigGetLmPathsResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigGetLmPathsExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj ConfigGetLmPaths(BelleFen.SaasApi.ConfigGetLmPathsRequest getRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigGetLmPaths", ReplyAction="SaasService/Saas/ConfigGetLmPathsResponse")]
+        System.IAsyncResult BeginConfigGetLmPaths(BelleFen.SaasApi.ConfigGetLmPathsRequest getRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj EndConfigGetLmPaths(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmServerCreate", ReplyAction="SaasService/Saas/ConfigLmServerCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmServerCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigLmServerCreate(BelleFen.SaasApi.ConfigLmServerCreateRequest createRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmServerCreate", ReplyAction="SaasService/Saas/ConfigLmServerCreateResponse")]
+        System.IAsyncResult BeginConfigLmServerCreate(BelleFen.SaasApi.ConfigLmServerCreateRequest createRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigLmServerCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmServerDelete", ReplyAction="SaasService/Saas/ConfigLmServerDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmServerDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigLmServerDelete(BelleFen.SaasApi.ConfigLmServerDeleteRequest deleteRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmServerDelete", ReplyAction="SaasService/Saas/ConfigLmServerDeleteResponse")]
+        System.IAsyncResult BeginConfigLmServerDelete(BelleFen.SaasApi.ConfigLmServerDeleteRequest deleteRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigLmServerDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmServerUpdate", ReplyAction="SaasService/Saas/ConfigLmServerUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmServerUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigLmServerUpdate(BelleFen.SaasApi.ConfigLmServerUpdateRequest updateRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmServerUpdate", ReplyAction="SaasService/Saas/ConfigLmServerUpdateResponse")]
+        System.IAsyncResult BeginConfigLmServerUpdate(BelleFen.SaasApi.ConfigLmServerUpdateRequest updateRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigLmServerUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmToolsCreate", ReplyAction="SaasService/Saas/ConfigLmToolsCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmToolsCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint ConfigLmToolsCreate(BelleFen.SaasApi.ConfigLmToolsCreateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmToolsCreate", ReplyAction="SaasService/Saas/ConfigLmToolsCreateResponse")]
+        System.IAsyncResult BeginConfigLmToolsCreate(BelleFen.SaasApi.ConfigLmToolsCreateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndConfigLmToolsCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmToolsDelete", ReplyAction="SaasService/Saas/ConfigLmToolsDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmToolsDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigLmToolsDelete(BelleFen.SaasApi.ConfigLmToolsDeleteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmToolsDelete", ReplyAction="SaasService/Saas/ConfigLmToolsDeleteResponse")]
+        System.IAsyncResult BeginConfigLmToolsDelete(BelleFen.SaasApi.ConfigLmToolsDeleteRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigLmToolsDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigLmToolsUpdate", ReplyAction="SaasService/Saas/ConfigLmToolsUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigLmToolsUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigLmToolsUpdate(BelleFen.SaasApi.ConfigLmToolsUpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigLmToolsUpdate", ReplyAction="SaasService/Saas/ConfigLmToolsUpdateResponse")]
+        System.IAsyncResult BeginConfigLmToolsUpdate(BelleFen.SaasApi.ConfigLmToolsUpdateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigLmToolsUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigNotificationGet", ReplyAction="SaasService/Saas/ConfigNotificationGetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigNotificationGetExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfEmailNotificationcFnLKezn ConfigNotificationGet(BelleFen.SaasApi.ConfigNotificationGetRequest notificationRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigNotificationGet", ReplyAction="SaasService/Saas/ConfigNotificationGetResponse")]
+        System.IAsyncResult BeginConfigNotificationGet(BelleFen.SaasApi.ConfigNotificationGetRequest notificationRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfEmailNotificationcFnLKezn EndConfigNotificationGet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigNotificationSet", ReplyAction="SaasService/Saas/ConfigNotificationSetResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigNotificationSetExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigNotificationSet(BelleFen.SaasApi.ConfigNotificationSetRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigNotificationSet", ReplyAction="SaasService/Saas/ConfigNotificationSetResponse")]
+        System.IAsyncResult BeginConfigNotificationSet(BelleFen.SaasApi.ConfigNotificationSetRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigNotificationSet(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigSendRequest", ReplyAction="SaasService/Saas/ConfigSendRequestResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigSendRequestExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigSendRequest(BelleFen.SaasApi.ConfigSendRequestRequest sendRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigSendRequest", ReplyAction="SaasService/Saas/ConfigSendRequestResponse")]
+        System.IAsyncResult BeginConfigSendRequest(BelleFen.SaasApi.ConfigSendRequestRequest sendRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigSendRequest(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ConfigSendTestEmail", ReplyAction="SaasService/Saas/ConfigSendTestEmailResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/ConfigSendTestEmailExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse ConfigSendTestEmail(BelleFen.SaasApi.ConfigSendTestEmailRequest sendTestEmailRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ConfigSendTestEmail", ReplyAction="SaasService/Saas/ConfigSendTestEmailResponse")]
+        System.IAsyncResult BeginConfigSendTestEmail(BelleFen.SaasApi.ConfigSendTestEmailRequest sendTestEmailRequest, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndConfigSendTestEmail(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LogIn2", ReplyAction="SaasService/Saas/LogIn2Response")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/LogIn2ExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfstring LogIn2(BelleFen.SaasApi.OauthLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LogIn2", ReplyAction="SaasService/Saas/LogIn2Response")]
+        System.IAsyncResult BeginLogIn2(BelleFen.SaasApi.OauthLoginRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfstring EndLogIn2(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AssociateProviderLogin", ReplyAction="SaasService/Saas/AssociateProviderLoginResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AssociateProviderLoginExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AssociateProviderLogin(BelleFen.SaasApi.AssociateProviderLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AssociateProviderLogin", ReplyAction="SaasService/Saas/AssociateProviderLoginResponse")]
+        System.IAsyncResult BeginAssociateProviderLogin(BelleFen.SaasApi.AssociateProviderLoginRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAssociateProviderLogin(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AssociateProviderLoginByToken", ReplyAction="SaasService/Saas/AssociateProviderLoginByTokenResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/AssociateProviderLoginByTokenExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse AssociateProviderLoginByToken(BelleFen.SaasApi.AssociateProviderLoginByTokenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AssociateProviderLoginByToken", ReplyAction="SaasService/Saas/AssociateProviderLoginByTokenResponse")]
+        System.IAsyncResult BeginAssociateProviderLoginByToken(BelleFen.SaasApi.AssociateProviderLoginByTokenRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndAssociateProviderLoginByToken(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerCreate", ReplyAction="SaasService/Saas/OlmServerCreateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfint OlmServerCreate(BelleFen.SaasApi.BravatiaCreateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerCreate", ReplyAction="SaasService/Saas/OlmServerCreateResponse")]
+        System.IAsyncResult BeginOlmServerCreate(BelleFen.SaasApi.BravatiaCreateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfint EndOlmServerCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerDelete", ReplyAction="SaasService/Saas/OlmServerDeleteResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerDeleteExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse OlmServerDelete(BelleFen.SaasApi.BravatiaIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerDelete", ReplyAction="SaasService/Saas/OlmServerDeleteResponse")]
+        System.IAsyncResult BeginOlmServerDelete(BelleFen.SaasApi.BravatiaIdRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndOlmServerDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerUpdate", ReplyAction="SaasService/Saas/OlmServerUpdateResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerUpdateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse OlmServerUpdate(BelleFen.SaasApi.SaasOlmServerUpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerUpdate", ReplyAction="SaasService/Saas/OlmServerUpdateResponse")]
+        System.IAsyncResult BeginOlmServerUpdate(BelleFen.SaasApi.SaasOlmServerUpdateRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndOlmServerUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerGetInfo", ReplyAction="SaasService/Saas/OlmServerGetInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerGetInfoExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasOlmServeruKJRcv6d OlmServerGetInfo(BelleFen.SaasApi.BravatiaIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerGetInfo", ReplyAction="SaasService/Saas/OlmServerGetInfoResponse")]
+        System.IAsyncResult BeginOlmServerGetInfo(BelleFen.SaasApi.BravatiaIdRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfSaasOlmServeruKJRcv6d EndOlmServerGetInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerCheckStatus", ReplyAction="SaasService/Saas/OlmServerCheckStatusResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerCheckStatusExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfboolean OlmServerCheckStatus(BelleFen.SaasApi.OlmServerCheckStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerCheckStatus", ReplyAction="SaasService/Saas/OlmServerCheckStatusResponse")]
+        System.IAsyncResult BeginOlmServerCheckStatus(BelleFen.SaasApi.OlmServerCheckStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfboolean EndOlmServerCheckStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerGetCustomers", ReplyAction="SaasService/Saas/OlmServerGetCustomersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerGetCustomersExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj OlmServerGetCustomers(BelleFen.SaasApi.BravatiaIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerGetCustomers", ReplyAction="SaasService/Saas/OlmServerGetCustomersResponse")]
+        System.IAsyncResult BeginOlmServerGetCustomers(BelleFen.SaasApi.BravatiaIdRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponseOfArrayOfstringuHEDJ7Dj EndOlmServerGetCustomers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/OlmServerSyncCustomers", ReplyAction="SaasService/Saas/OlmServerSyncCustomersResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/OlmServerSyncCustomersExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
+        BelleFen.SaasApi.SaasResponse OlmServerSyncCustomers(BelleFen.SaasApi.OlmServerSyncCustomersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/OlmServerSyncCustomers", ReplyAction="SaasService/Saas/OlmServerSyncCustomersResponse")]
+        System.IAsyncResult BeginOlmServerSyncCustomers(BelleFen.SaasApi.OlmServerSyncCustomersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SaasResponse EndOlmServerSyncCustomers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddAlertRule", ReplyAction="SaasService/Saas/AddAlertRuleResponse")]
+        BelleFen.SaasApi.AlertRuleResponse AddAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddAlertRule", ReplyAction="SaasService/Saas/AddAlertRuleResponse")]
+        System.IAsyncResult BeginAddAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AlertRuleResponse EndAddAlertRule(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddLicenseInfo", ReplyAction="SaasService/Saas/AddLicenseInfoResponse")]
+        BelleFen.SaasApi.AddLicenseInfoResponse AddLicenseInfo(BelleFen.SaasApi.AddLicenseInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddLicenseInfo", ReplyAction="SaasService/Saas/AddLicenseInfoResponse")]
+        System.IAsyncResult BeginAddLicenseInfo(BelleFen.SaasApi.AddLicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AddLicenseInfoResponse EndAddLicenseInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddLicenseUsage", ReplyAction="SaasService/Saas/AddLicenseUsageResponse")]
+        BelleFen.SaasApi.AddLicenseUsageResponse AddLicenseUsage(BelleFen.SaasApi.AddLicenseUsageRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddLicenseUsage", ReplyAction="SaasService/Saas/AddLicenseUsageResponse")]
+        System.IAsyncResult BeginAddLicenseUsage(BelleFen.SaasApi.AddLicenseUsageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AddLicenseUsageResponse EndAddLicenseUsage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddUnmanagedVendor", ReplyAction="SaasService/Saas/AddUnmanagedVendorResponse")]
+        BelleFen.SaasApi.AddUnmanagedVendorResponse AddUnmanagedVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddUnmanagedVendor", ReplyAction="SaasService/Saas/AddUnmanagedVendorResponse")]
+        System.IAsyncResult BeginAddUnmanagedVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AddUnmanagedVendorResponse EndAddUnmanagedVendor(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplCreate", ReplyAction="SaasService/Saas/AgentProcedureTmplCreateResponse")]
+        BelleFen.SaasApi.BaseResponse AgentProcedureTmplCreate(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplCreate", ReplyAction="SaasService/Saas/AgentProcedureTmplCreateResponse")]
+        System.IAsyncResult BeginAgentProcedureTmplCreate(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplCreate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplDelete", ReplyAction="SaasService/Saas/AgentProcedureTmplDeleteResponse")]
+        BelleFen.SaasApi.BaseResponse AgentProcedureTmplDelete(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplDelete", ReplyAction="SaasService/Saas/AgentProcedureTmplDeleteResponse")]
+        System.IAsyncResult BeginAgentProcedureTmplDelete(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplDelete(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplGetList", ReplyAction="SaasService/Saas/AgentProcedureTmplGetListResponse")]
+        BelleFen.SaasApi.AgentProcedureTmplResponse AgentProcedureTmplGetList(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplGetList", ReplyAction="SaasService/Saas/AgentProcedureTmplGetListResponse")]
+        System.IAsyncResult BeginAgentProcedureTmplGetList(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AgentProcedureTmplResponse EndAgentProcedureTmplGetList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplUpdate", ReplyAction="SaasService/Saas/AgentProcedureTmplUpdateResponse")]
+        BelleFen.SaasApi.BaseResponse AgentProcedureTmplUpdate(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplUpdate", ReplyAction="SaasService/Saas/AgentProcedureTmplUpdateResponse")]
+        System.IAsyncResult BeginAgentProcedureTmplUpdate(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplUpdate(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AnonymizeUser", ReplyAction="SaasService/Saas/AnonymizeUserResponse")]
+        BelleFen.SaasApi.BaseResponse AnonymizeUser(BelleFen.SaasApi.AnonymizeUserRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AnonymizeUser", ReplyAction="SaasService/Saas/AnonymizeUserResponse")]
+        System.IAsyncResult BeginAnonymizeUser(BelleFen.SaasApi.AnonymizeUserRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndAnonymizeUser(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ApproveLicenseServer", ReplyAction="SaasService/Saas/ApproveLicenseServerResponse")]
+        BelleFen.SaasApi.BaseResponse ApproveLicenseServer(BelleFen.SaasApi.ApproveLicenseServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ApproveLicenseServer", ReplyAction="SaasService/Saas/ApproveLicenseServerResponse")]
+        System.IAsyncResult BeginApproveLicenseServer(BelleFen.SaasApi.ApproveLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndApproveLicenseServer(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ClearCleanupProcesses", ReplyAction="SaasService/Saas/ClearCleanupProcessesResponse")]
+        BelleFen.SaasApi.BaseResponse ClearCleanupProcesses(BelleFen.SaasApi.ClearCleanupProcessesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ClearCleanupProcesses", ReplyAction="SaasService/Saas/ClearCleanupProcessesResponse")]
+        System.IAsyncResult BeginClearCleanupProcesses(BelleFen.SaasApi.ClearCleanupProcessesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndClearCleanupProcesses(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/DeleteAlertRule", ReplyAction="SaasService/Saas/DeleteAlertRuleResponse")]
+        BelleFen.SaasApi.BaseResponse DeleteAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/DeleteAlertRule", ReplyAction="SaasService/Saas/DeleteAlertRuleResponse")]
+        System.IAsyncResult BeginDeleteAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndDeleteAlertRule(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/DeleteUnmanagedProcessVendor", ReplyAction="SaasService/Saas/DeleteUnmanagedProcessVendorResponse")]
+        BelleFen.SaasApi.BaseResponse DeleteUnmanagedProcessVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/DeleteUnmanagedProcessVendor", ReplyAction="SaasService/Saas/DeleteUnmanagedProcessVendorResponse")]
+        System.IAsyncResult BeginDeleteUnmanagedProcessVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndDeleteUnmanagedProcessVendor(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/EndLogsUploading", ReplyAction="SaasService/Saas/EndLogsUploadingResponse")]
+        BelleFen.SaasApi.LogsUploadingBaseResponse EndLogsUploading(BelleFen.SaasApi.LogsUploadingEndRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/EndLogsUploading", ReplyAction="SaasService/Saas/EndLogsUploadingResponse")]
+        System.IAsyncResult BeginEndLogsUploading(BelleFen.SaasApi.LogsUploadingEndRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LogsUploadingBaseResponse EndEndLogsUploading(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ExportRouteInstructions", ReplyAction="SaasService/Saas/ExportRouteInstructionsResponse")]
+        BelleFen.SaasApi.BaseResponse ExportRouteInstructions(BelleFen.SaasApi.ExportRouteInstructionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ExportRouteInstructions", ReplyAction="SaasService/Saas/ExportRouteInstructionsResponse")]
+        System.IAsyncResult BeginExportRouteInstructions(BelleFen.SaasApi.ExportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndExportRouteInstructions(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/FileFetchSpecificFile", ReplyAction="SaasService/Saas/FileFetchSpecificFileResponse")]
+        BelleFen.SaasApi.DownloadLmFileResponse FileFetchSpecificFile(BelleFen.SaasApi.DownloadLmFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/FileFetchSpecificFile", ReplyAction="SaasService/Saas/FileFetchSpecificFileResponse")]
+        System.IAsyncResult BeginFileFetchSpecificFile(BelleFen.SaasApi.DownloadLmFileRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.DownloadLmFileResponse EndFileFetchSpecificFile(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertDescription", ReplyAction="SaasService/Saas/GetAlertDescriptionResponse")]
+        BelleFen.SaasApi.AlertDescriptionResponse GetAlertDescription(BelleFen.SaasApi.AlertDescriptionRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertDescription", ReplyAction="SaasService/Saas/GetAlertDescriptionResponse")]
+        System.IAsyncResult BeginGetAlertDescription(BelleFen.SaasApi.AlertDescriptionRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AlertDescriptionResponse EndGetAlertDescription(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertRuleComponents", ReplyAction="SaasService/Saas/GetAlertRuleComponentsResponse")]
+        BelleFen.SaasApi.AlertRuleComponentsResponse GetAlertRuleComponents(BelleFen.SaasApi.AlertRuleComponentsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertRuleComponents", ReplyAction="SaasService/Saas/GetAlertRuleComponentsResponse")]
+        System.IAsyncResult BeginGetAlertRuleComponents(BelleFen.SaasApi.AlertRuleComponentsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AlertRuleComponentsResponse EndGetAlertRuleComponents(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertRuleConditionDefinitions", ReplyAction="SaasService/Saas/GetAlertRuleConditionDefinitionsResponse")]
+        BelleFen.SaasApi.AlertRuleConditionDefinitionsResponse GetAlertRuleConditionDefinitions(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertRuleConditionDefinitions", ReplyAction="SaasService/Saas/GetAlertRuleConditionDefinitionsResponse")]
+        System.IAsyncResult BeginGetAlertRuleConditionDefinitions(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AlertRuleConditionDefinitionsResponse EndGetAlertRuleConditionDefinitions(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertsRules", ReplyAction="SaasService/Saas/GetAlertsRulesResponse")]
+        BelleFen.SaasApi.AlertsRulesResponse GetAlertsRules(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertsRules", ReplyAction="SaasService/Saas/GetAlertsRulesResponse")]
+        System.IAsyncResult BeginGetAlertsRules(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.AlertsRulesResponse EndGetAlertsRules(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetCurrentlyConsumedLicenses", ReplyAction="SaasService/Saas/GetCurrentlyConsumedLicensesResponse")]
+        BelleFen.SaasApi.CurrentlyConsumedLicensesResponse GetCurrentlyConsumedLicenses(BelleFen.SaasApi.CurrentlyConsumedLicensesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetCurrentlyConsumedLicenses", ReplyAction="SaasService/Saas/GetCurrentlyConsumedLicensesResponse")]
+        System.IAsyncResult BeginGetCurrentlyConsumedLicenses(BelleFen.SaasApi.CurrentlyConsumedLicensesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.CurrentlyConsumedLicensesResponse EndGetCurrentlyConsumedLicenses(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialSeries", ReplyAction="SaasService/Saas/GetDenialSeriesResponse")]
+        BelleFen.SaasApi.DenialsResponse GetDenialSeries(BelleFen.SaasApi.DenialSeriesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialSeries", ReplyAction="SaasService/Saas/GetDenialSeriesResponse")]
+        System.IAsyncResult BeginGetDenialSeries(BelleFen.SaasApi.DenialSeriesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.DenialsResponse EndGetDenialSeries(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenials", ReplyAction="SaasService/Saas/GetDenialsResponse")]
+        BelleFen.SaasApi.DenialsResponse GetDenials(BelleFen.SaasApi.DenialsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenials", ReplyAction="SaasService/Saas/GetDenialsResponse")]
+        System.IAsyncResult BeginGetDenials(BelleFen.SaasApi.DenialsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.DenialsResponse EndGetDenials(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialsChart", ReplyAction="SaasService/Saas/GetDenialsChartResponse")]
+        BelleFen.SaasApi.DenialsChartResponse GetDenialsChart(BelleFen.SaasApi.DenialChartRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialsChart", ReplyAction="SaasService/Saas/GetDenialsChartResponse")]
+        System.IAsyncResult BeginGetDenialsChart(BelleFen.SaasApi.DenialChartRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.DenialsChartResponse EndGetDenialsChart(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialsSettings", ReplyAction="SaasService/Saas/GetDenialsSettingsResponse")]
+        BelleFen.SaasApi.DenialsSettingsResponse GetDenialsSettings(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialsSettings", ReplyAction="SaasService/Saas/GetDenialsSettingsResponse")]
+        System.IAsyncResult BeginGetDenialsSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.DenialsSettingsResponse EndGetDenialsSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetEmailSMSSettings", ReplyAction="SaasService/Saas/GetEmailSMSSettingsResponse")]
+        BelleFen.SaasApi.EmailSMSSettingsResponse GetEmailSMSSettings(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetEmailSMSSettings", ReplyAction="SaasService/Saas/GetEmailSMSSettingsResponse")]
+        System.IAsyncResult BeginGetEmailSMSSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.EmailSMSSettingsResponse EndGetEmailSMSSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetExcludedDenials", ReplyAction="SaasService/Saas/GetExcludedDenialsResponse")]
+        BelleFen.SaasApi.ExcludedDenialsResponse GetExcludedDenials(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetExcludedDenials", ReplyAction="SaasService/Saas/GetExcludedDenialsResponse")]
+        System.IAsyncResult BeginGetExcludedDenials(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.ExcludedDenialsResponse EndGetExcludedDenials(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFeatureUsageStatus", ReplyAction="SaasService/Saas/GetFeatureUsageStatusResponse")]
+        BelleFen.SaasApi.FeatureUsageStatusResponse GetFeatureUsageStatus(BelleFen.SaasApi.FeatureUsageStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFeatureUsageStatus", ReplyAction="SaasService/Saas/GetFeatureUsageStatusResponse")]
+        System.IAsyncResult BeginGetFeatureUsageStatus(BelleFen.SaasApi.FeatureUsageStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.FeatureUsageStatusResponse EndGetFeatureUsageStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchAvailableLicenseManagerFiles", ReplyAction="SaasService/Saas/GetFileFetchAvailableLicenseManagerFilesResponse")]
+        BelleFen.SaasApi.LMFilesResponse GetFileFetchAvailableLicenseManagerFiles(BelleFen.SaasApi.GetLmFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchAvailableLicenseManagerFiles", ReplyAction="SaasService/Saas/GetFileFetchAvailableLicenseManagerFilesResponse")]
+        System.IAsyncResult BeginGetFileFetchAvailableLicenseManagerFiles(BelleFen.SaasApi.GetLmFilesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LMFilesResponse EndGetFileFetchAvailableLicenseManagerFiles(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchConfig", ReplyAction="SaasService/Saas/GetFileFetchConfigResponse")]
+        BelleFen.SaasApi.GetFileFetchConfigResponse GetFileFetchConfig(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchConfig", ReplyAction="SaasService/Saas/GetFileFetchConfigResponse")]
+        System.IAsyncResult BeginGetFileFetchConfig(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.GetFileFetchConfigResponse EndGetFileFetchConfig(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchFetchingStatus", ReplyAction="SaasService/Saas/GetFileFetchFetchingStatusResponse")]
+        BelleFen.SaasApi.FileFetchStatusResponse GetFileFetchFetchingStatus(BelleFen.SaasApi.FileFetchStatusRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchFetchingStatus", ReplyAction="SaasService/Saas/GetFileFetchFetchingStatusResponse")]
+        System.IAsyncResult BeginGetFileFetchFetchingStatus(BelleFen.SaasApi.FileFetchStatusRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.FileFetchStatusResponse EndGetFileFetchFetchingStatus(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupDetails", ReplyAction="SaasService/Saas/GetGroupDetailsResponse")]
+        BelleFen.SaasApi.GroupDetailsResponse GetGroupDetails(BelleFen.SaasApi.GroupDetailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupDetails", ReplyAction="SaasService/Saas/GetGroupDetailsResponse")]
+        System.IAsyncResult BeginGetGroupDetails(BelleFen.SaasApi.GroupDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.GroupDetailsResponse EndGetGroupDetails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupTotalUsers", ReplyAction="SaasService/Saas/GetGroupTotalUsersResponse")]
+        BelleFen.SaasApi.UsersResponse GetGroupTotalUsers(BelleFen.SaasApi.GroupTotalUsersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupTotalUsers", ReplyAction="SaasService/Saas/GetGroupTotalUsersResponse")]
+        System.IAsyncResult BeginGetGroupTotalUsers(BelleFen.SaasApi.GroupTotalUsersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UsersResponse EndGetGroupTotalUsers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupsList", ReplyAction="SaasService/Saas/GetGroupsListResponse")]
+        BelleFen.SaasApi.GroupsListResponse GetGroupsList(BelleFen.SaasApi.GroupsListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupsList", ReplyAction="SaasService/Saas/GetGroupsListResponse")]
+        System.IAsyncResult BeginGetGroupsList(BelleFen.SaasApi.GroupsListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.GroupsListResponse EndGetGroupsList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseServers", ReplyAction="SaasService/Saas/GetLicenseServersResponse")]
+        BelleFen.SaasApi.LicenseServersResponse GetLicenseServers(BelleFen.SaasApi.GetLicenseServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseServers", ReplyAction="SaasService/Saas/GetLicenseServersResponse")]
+        System.IAsyncResult BeginGetLicenseServers(BelleFen.SaasApi.GetLicenseServersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicenseServersResponse EndGetLicenseServers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseTypes", ReplyAction="SaasService/Saas/GetLicenseTypesResponse")]
+        BelleFen.SaasApi.LicenseTypesResponse GetLicenseTypes(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseTypes", ReplyAction="SaasService/Saas/GetLicenseTypesResponse")]
+        System.IAsyncResult BeginGetLicenseTypes(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicenseTypesResponse EndGetLicenseTypes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseUsageReport", ReplyAction="SaasService/Saas/GetLicenseUsageReportResponse")]
+        BelleFen.SaasApi.LicenseUsageReportResponse GetLicenseUsageReport(BelleFen.SaasApi.LicenseUsageReportRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseUsageReport", ReplyAction="SaasService/Saas/GetLicenseUsageReportResponse")]
+        System.IAsyncResult BeginGetLicenseUsageReport(BelleFen.SaasApi.LicenseUsageReportRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicenseUsageReportResponse EndGetLicenseUsageReport(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenses", ReplyAction="SaasService/Saas/GetLicensesResponse")]
+        BelleFen.SaasApi.LicensesResponse GetLicenses(BelleFen.SaasApi.LicenseInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenses", ReplyAction="SaasService/Saas/GetLicensesResponse")]
+        System.IAsyncResult BeginGetLicenses(BelleFen.SaasApi.LicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesResponse EndGetLicenses(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivity", ReplyAction="SaasService/Saas/GetLicensesActivityResponse")]
+        BelleFen.SaasApi.LicensesActivityResponse GetLicensesActivity(BelleFen.SaasApi.LicensesActivityRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivity", ReplyAction="SaasService/Saas/GetLicensesActivityResponse")]
+        System.IAsyncResult BeginGetLicensesActivity(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesActivityResponse EndGetLicensesActivity(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivityByGroup", ReplyAction="SaasService/Saas/GetLicensesActivityByGroupResponse")]
+        BelleFen.SaasApi.LicensesActivityByGroupResponse GetLicensesActivityByGroup(BelleFen.SaasApi.LicensesActivityRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivityByGroup", ReplyAction="SaasService/Saas/GetLicensesActivityByGroupResponse")]
+        System.IAsyncResult BeginGetLicensesActivityByGroup(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesActivityByGroupResponse EndGetLicensesActivityByGroup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivityGroupColumns", ReplyAction="SaasService/Saas/GetLicensesActivityGroupColumnsResponse")]
+        BelleFen.SaasApi.LicensesActivityGroupColumnsResponse GetLicensesActivityGroupColumns(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivityGroupColumns", ReplyAction="SaasService/Saas/GetLicensesActivityGroupColumnsResponse")]
+        System.IAsyncResult BeginGetLicensesActivityGroupColumns(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesActivityGroupColumnsResponse EndGetLicensesActivityGroupColumns(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesProcurement", ReplyAction="SaasService/Saas/GetLicensesProcurementResponse")]
+        BelleFen.SaasApi.LicensesProcurementResponse GetLicensesProcurement(BelleFen.SaasApi.LicensesProcurementRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesProcurement", ReplyAction="SaasService/Saas/GetLicensesProcurementResponse")]
+        System.IAsyncResult BeginGetLicensesProcurement(BelleFen.SaasApi.LicensesProcurementRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesProcurementResponse EndGetLicensesProcurement(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesTotalUsageTime", ReplyAction="SaasService/Saas/GetLicensesTotalUsageTimeResponse")]
+        BelleFen.SaasApi.LicensesTotalUsageTimeResponse GetLicensesTotalUsageTime(BelleFen.SaasApi.LicensesActivityRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesTotalUsageTime", ReplyAction="SaasService/Saas/GetLicensesTotalUsageTimeResponse")]
+        System.IAsyncResult BeginGetLicensesTotalUsageTime(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LicensesTotalUsageTimeResponse EndGetLicensesTotalUsageTime(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLoginFormSettings", ReplyAction="SaasService/Saas/GetLoginFormSettingsResponse")]
+        BelleFen.SaasApi.LoginFormSettingsResponse GetLoginFormSettings(BelleFen.SaasApi.LoginFormSettingsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLoginFormSettings", ReplyAction="SaasService/Saas/GetLoginFormSettingsResponse")]
+        System.IAsyncResult BeginGetLoginFormSettings(BelleFen.SaasApi.LoginFormSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.LoginFormSettingsResponse EndGetLoginFormSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetBravaTiaLicenseOverview", ReplyAction="SaasService/Saas/GetBravaTiaLicenseOverviewResponse")]
+        BelleFen.SaasApi.BravaTiaLicenseOverviewResponse GetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetBravaTiaLicenseOverview", ReplyAction="SaasService/Saas/GetBravaTiaLicenseOverviewResponse")]
+        System.IAsyncResult BeginGetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BravaTiaLicenseOverviewResponse EndGetBravaTiaLicenseOverview(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetOptFileContent", ReplyAction="SaasService/Saas/GetOptFileContentResponse")]
+        BelleFen.SaasApi.BaseResponse GetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetOptFileContent", ReplyAction="SaasService/Saas/GetOptFileContentResponse")]
+        System.IAsyncResult BeginGetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndGetOptFileContent(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetOptFileFeatureValidKeywords", ReplyAction="SaasService/Saas/GetOptFileFeatureValidKeywordsResponse")]
+        BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse GetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetOptFileFeatureValidKeywords", ReplyAction="SaasService/Saas/GetOptFileFeatureValidKeywordsResponse")]
+        System.IAsyncResult BeginGetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse EndGetOptFileFeatureValidKeywords(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetPackageLicenses", ReplyAction="SaasService/Saas/GetPackageLicensesResponse")]
+        BelleFen.SaasApi.PackageLicensesResponse GetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetPackageLicenses", ReplyAction="SaasService/Saas/GetPackageLicensesResponse")]
+        System.IAsyncResult BeginGetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.PackageLicensesResponse EndGetPackageLicenses(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetPortsSettings", ReplyAction="SaasService/Saas/GetPortsSettingsResponse")]
+        BelleFen.SaasApi.PortsSettingsResponse GetPortsSettings(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetPortsSettings", ReplyAction="SaasService/Saas/GetPortsSettingsResponse")]
+        System.IAsyncResult BeginGetPortsSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.PortsSettingsResponse EndGetPortsSettings(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetProjectsList", ReplyAction="SaasService/Saas/GetProjectsListResponse")]
+        BelleFen.SaasApi.ProjectsListResponse GetProjectsList(BelleFen.SaasApi.ProjectsListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetProjectsList", ReplyAction="SaasService/Saas/GetProjectsListResponse")]
+        System.IAsyncResult BeginGetProjectsList(BelleFen.SaasApi.ProjectsListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.ProjectsListResponse EndGetProjectsList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetProjectsUsage", ReplyAction="SaasService/Saas/GetProjectsUsageResponse")]
+        BelleFen.SaasApi.GetProjectsUsageResponse GetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetProjectsUsage", ReplyAction="SaasService/Saas/GetProjectsUsageResponse")]
+        System.IAsyncResult BeginGetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.GetProjectsUsageResponse EndGetProjectsUsage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetRouterGroups", ReplyAction="SaasService/Saas/GetRouterGroupsResponse")]
+        BelleFen.SaasApi.RouterGroupsResponse GetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetRouterGroups", ReplyAction="SaasService/Saas/GetRouterGroupsResponse")]
+        System.IAsyncResult BeginGetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.RouterGroupsResponse EndGetRouterGroups(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetRouterMonitoring", ReplyAction="SaasService/Saas/GetRouterMonitoringResponse")]
+        BelleFen.SaasApi.RouterMonitoringResponse GetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetRouterMonitoring", ReplyAction="SaasService/Saas/GetRouterMonitoringResponse")]
+        System.IAsyncResult BeginGetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.RouterMonitoringResponse EndGetRouterMonitoring(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetSupportSummaryReport", ReplyAction="SaasService/Saas/GetSupportSummaryReportResponse")]
+        BelleFen.SaasApi.BaseResponse GetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetSupportSummaryReport", ReplyAction="SaasService/Saas/GetSupportSummaryReportResponse")]
+        System.IAsyncResult BeginGetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndGetSupportSummaryReport(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetSystemMessages", ReplyAction="SaasService/Saas/GetSystemMessagesResponse")]
+        BelleFen.SaasApi.SystemMessagesResponse GetSystemMessages(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetSystemMessages", ReplyAction="SaasService/Saas/GetSystemMessagesResponse")]
+        System.IAsyncResult BeginGetSystemMessages(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.SystemMessagesResponse EndGetSystemMessages(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/GetTrustedAuthenticationConfigurationResponse")]
+        BelleFen.SaasApi.TrustedAuthenticationConfigurationResponse GetTrustedAuthenticationConfiguration(BelleFen.SaasApi.BaseRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/GetTrustedAuthenticationConfigurationResponse")]
+        System.IAsyncResult BeginGetTrustedAuthenticationConfiguration(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.TrustedAuthenticationConfigurationResponse EndGetTrustedAuthenticationConfiguration(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUniqueUsersWorkStationsPerVendor", ReplyAction="SaasService/Saas/GetUniqueUsersWorkStationsPerVendorResponse")]
+        BelleFen.SaasApi.UniqueUsersWorkStationsPerVendorResponse GetUniqueUsersWorkStationsPerVendor(BelleFen.SaasApi.GetUniqueUsersWorkStationsPerVendorRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUniqueUsersWorkStationsPerVendor", ReplyAction="SaasService/Saas/GetUniqueUsersWorkStationsPerVendorResponse")]
+        System.IAsyncResult BeginGetUniqueUsersWorkStationsPerVendor(BelleFen.SaasApi.GetUniqueUsersWorkStationsPerVendorRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UniqueUsersWorkStationsPerVendorResponse EndGetUniqueUsersWorkStationsPerVendor(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUnmanagedVendor", ReplyAction="SaasService/Saas/GetUnmanagedVendorResponse")]
+        BelleFen.SaasApi.GetUnmanagedVendorResponse GetUnmanagedVendor(BelleFen.SaasApi.GetUnmanagedVendorRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUnmanagedVendor", ReplyAction="SaasService/Saas/GetUnmanagedVendorResponse")]
+        System.IAsyncResult BeginGetUnmanagedVendor(BelleFen.SaasApi.GetUnmanagedVendorRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.GetUnmanagedVendorResponse EndGetUnmanagedVendor(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUserDetails", ReplyAction="SaasService/Saas/GetUserDetailsResponse")]
+        BelleFen.SaasApi.UserDetailsResponse GetUserDetails(BelleFen.SaasApi.UserDetailsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUserDetails", ReplyAction="SaasService/Saas/GetUserDetailsResponse")]
+        System.IAsyncResult BeginGetUserDetails(BelleFen.SaasApi.UserDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UserDetailsResponse EndGetUserDetails(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUsers", ReplyAction="SaasService/Saas/GetUsersResponse")]
+        BelleFen.SaasApi.UsersResponse GetUsers(BelleFen.SaasApi.UsersForPageRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUsers", ReplyAction="SaasService/Saas/GetUsersResponse")]
+        System.IAsyncResult BeginGetUsers(BelleFen.SaasApi.UsersForPageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.UsersResponse EndGetUsers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/IgnoreLicenseServer", ReplyAction="SaasService/Saas/IgnoreLicenseServerResponse")]
+        BelleFen.SaasApi.BaseResponse IgnoreLicenseServer(BelleFen.SaasApi.IgnoreLicenseServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/IgnoreLicenseServer", ReplyAction="SaasService/Saas/IgnoreLicenseServerResponse")]
+        System.IAsyncResult BeginIgnoreLicenseServer(BelleFen.SaasApi.IgnoreLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
+        
+        BelleFen.SaasApi.BaseResponse EndIgnoreLicenseServer(System.IAsyncResult result);
+    }
+}
