@@ -8,6 +8,7 @@ namespace MelmeLix.AdminAPI {
         public AdminAPIClient() {
         }
         
+#if NETFRAMEWORK
         public AdminAPIClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -19,6 +20,7 @@ namespace MelmeLix.AdminAPI {
         public AdminAPIClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public AdminAPIClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
