@@ -1,7 +1,12 @@
 namespace BelleFen.SaasApi {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SaasClient : System.ServiceModel.ClientBase<Saas>, Saas {
+        public SaasResponse SaveNotification(SaveNotificationDto notification) {
+            return base.Channel.SaveNotification(notification);
+        }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginSaveNotification(SaveNotificationDto notification, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSaveNotification(notification, callback, asyncState);
+        }
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public SaasResponse EndSaveNotification(System.IAsyncResult result) {
             return base.Channel.EndSaveNotification(result);

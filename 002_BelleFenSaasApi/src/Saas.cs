@@ -158,10 +158,10 @@ namespace BelleFen.SaasApi {
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ResetPassword", ReplyAction="SaasService/Saas/ResetPasswordResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(BelleFen.SaasApi.ErrorDetails), Action="SaasService/Saas/ResetPasswordErrorDetailsFault", Name="ErrorDetails", Namespace="http://schemas.datacontract.org/2004/07/SaasService.Dtos")]
-        BelleFen.SaasApi.SaasResponse ResetPassword(BelleFen.SaasApi.ResetPasswordRequest request);
+        BelleFen.SaasApi.SaasResponse ResetPassword(MelmeLix.AdminAPI.ResetPasswordRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ResetPassword", ReplyAction="SaasService/Saas/ResetPasswordResponse")]
-        System.IAsyncResult BeginResetPassword(BelleFen.SaasApi.ResetPasswordRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginResetPassword(MelmeLix.AdminAPI.ResetPasswordRequest request, System.AsyncCallback callback, object asyncState);
         
         BelleFen.SaasApi.SaasResponse EndResetPassword(System.IAsyncResult result);
         
@@ -274,188 +274,188 @@ namespace BelleFen.SaasApi {
         BelleFen.SaasApi.SaasResponse EndPersonalizationResetAll(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ImportRouteInstructions", ReplyAction="SaasService/Saas/ImportRouteInstructionsResponse")]
-        BelleFen.SaasApi.BaseResponse ImportRouteInstructions(BelleFen.SaasApi.ImportRouteInstructionsRequest request);
+        MelmeLix.AdminAPI.BaseResponse ImportRouteInstructions(MelmeLix.AdminAPI.ImportRouteInstructionsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ImportRouteInstructions", ReplyAction="SaasService/Saas/ImportRouteInstructionsResponse")]
-        System.IAsyncResult BeginImportRouteInstructions(BelleFen.SaasApi.ImportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginImportRouteInstructions(MelmeLix.AdminAPI.ImportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndImportRouteInstructions(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndImportRouteInstructions(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LdapResetSync", ReplyAction="SaasService/Saas/LdapResetSyncResponse")]
-        BelleFen.SaasApi.LDAPResetSyncResponse LdapResetSync(BelleFen.SaasApi.LDAPResetSyncRequest request);
+        MelmeLix.AdminAPI.LDAPResetSyncResponse LdapResetSync(MelmeLix.AdminAPI.LDAPResetSyncRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LdapResetSync", ReplyAction="SaasService/Saas/LdapResetSyncResponse")]
-        System.IAsyncResult BeginLdapResetSync(BelleFen.SaasApi.LDAPResetSyncRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginLdapResetSync(MelmeLix.AdminAPI.LDAPResetSyncRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LDAPResetSyncResponse EndLdapResetSync(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LDAPResetSyncResponse EndLdapResetSync(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/LogsUploaderKeepAlive", ReplyAction="SaasService/Saas/LogsUploaderKeepAliveResponse")]
-        BelleFen.SaasApi.LogsUploadingBaseResponse LogsUploaderKeepAlive(BelleFen.SaasApi.LogsUploadingKeepAliveRequest request);
+        MelmeLix.AdminAPI.LogsUploadingBaseResponse LogsUploaderKeepAlive(MelmeLix.AdminAPI.LogsUploadingKeepAliveRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/LogsUploaderKeepAlive", ReplyAction="SaasService/Saas/LogsUploaderKeepAliveResponse")]
-        System.IAsyncResult BeginLogsUploaderKeepAlive(BelleFen.SaasApi.LogsUploadingKeepAliveRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginLogsUploaderKeepAlive(MelmeLix.AdminAPI.LogsUploadingKeepAliveRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LogsUploadingBaseResponse EndLogsUploaderKeepAlive(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LogsUploadingBaseResponse EndLogsUploaderKeepAlive(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/MonitoredProcessGetNames", ReplyAction="SaasService/Saas/MonitoredProcessGetNamesResponse")]
-        BelleFen.SaasApi.MonitoredProcessesResponse MonitoredProcessGetNames(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.MonitoredProcessesResponse MonitoredProcessGetNames(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/MonitoredProcessGetNames", ReplyAction="SaasService/Saas/MonitoredProcessGetNamesResponse")]
-        System.IAsyncResult BeginMonitoredProcessGetNames(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginMonitoredProcessGetNames(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.MonitoredProcessesResponse EndMonitoredProcessGetNames(System.IAsyncResult result);
+        MelmeLix.AdminAPI.MonitoredProcessesResponse EndMonitoredProcessGetNames(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PerformUserAuthentication", ReplyAction="SaasService/Saas/PerformUserAuthenticationResponse")]
-        BelleFen.SaasApi.UserAuthenticationResponse PerformUserAuthentication(BelleFen.SaasApi.UserAuthenticationRequest request);
+        MelmeLix.AdminAPI.UserAuthenticationResponse PerformUserAuthentication(MelmeLix.AdminAPI.UserAuthenticationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/PerformUserAuthentication", ReplyAction="SaasService/Saas/PerformUserAuthenticationResponse")]
-        System.IAsyncResult BeginPerformUserAuthentication(BelleFen.SaasApi.UserAuthenticationRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginPerformUserAuthentication(MelmeLix.AdminAPI.UserAuthenticationRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UserAuthenticationResponse EndPerformUserAuthentication(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UserAuthenticationResponse EndPerformUserAuthentication(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ResetLicenseFileCalculationTime", ReplyAction="SaasService/Saas/ResetLicenseFileCalculationTimeResponse")]
-        BelleFen.SaasApi.BaseResponse ResetLicenseFileCalculationTime(BelleFen.SaasApi.RecalculateLicenseFileRequest request);
+        MelmeLix.AdminAPI.BaseResponse ResetLicenseFileCalculationTime(MelmeLix.AdminAPI.RecalculateLicenseFileRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ResetLicenseFileCalculationTime", ReplyAction="SaasService/Saas/ResetLicenseFileCalculationTimeResponse")]
-        System.IAsyncResult BeginResetLicenseFileCalculationTime(BelleFen.SaasApi.RecalculateLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginResetLicenseFileCalculationTime(MelmeLix.AdminAPI.RecalculateLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndResetLicenseFileCalculationTime(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndResetLicenseFileCalculationTime(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetFullLogging", ReplyAction="SaasService/Saas/SetFullLoggingResponse")]
-        BelleFen.SaasApi.BaseResponse SetFullLogging(BelleFen.SaasApi.SetFullLoggingRequest request);
+        MelmeLix.AdminAPI.BaseResponse SetFullLogging(MelmeLix.AdminAPI.SetFullLoggingRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetFullLogging", ReplyAction="SaasService/Saas/SetFullLoggingResponse")]
-        System.IAsyncResult BeginSetFullLogging(BelleFen.SaasApi.SetFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginSetFullLogging(MelmeLix.AdminAPI.SetFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndSetFullLogging(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndSetFullLogging(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetLMServerFullLogging", ReplyAction="SaasService/Saas/SetLMServerFullLoggingResponse")]
-        BelleFen.SaasApi.BaseResponse SetLMServerFullLogging(BelleFen.SaasApi.SetLMServerFullLoggingRequest request);
+        MelmeLix.AdminAPI.BaseResponse SetLMServerFullLogging(MelmeLix.AdminAPI.SetLMServerFullLoggingRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetLMServerFullLogging", ReplyAction="SaasService/Saas/SetLMServerFullLoggingResponse")]
-        System.IAsyncResult BeginSetLMServerFullLogging(BelleFen.SaasApi.SetLMServerFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginSetLMServerFullLogging(MelmeLix.AdminAPI.SetLMServerFullLoggingRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndSetLMServerFullLogging(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndSetLMServerFullLogging(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetProjectToUsageSessionByFeature", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByFeatureResponse")]
-        BelleFen.SaasApi.BaseResponse SetProjectToUsageSessionByFeature(BelleFen.SaasApi.SetProjectToUsageSessionByFeatureRequest request);
+        MelmeLix.AdminAPI.BaseResponse SetProjectToUsageSessionByFeature(MelmeLix.AdminAPI.SetProjectToUsageSessionByFeatureRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetProjectToUsageSessionByFeature", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByFeatureResponse")]
-        System.IAsyncResult BeginSetProjectToUsageSessionByFeature(BelleFen.SaasApi.SetProjectToUsageSessionByFeatureRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginSetProjectToUsageSessionByFeature(MelmeLix.AdminAPI.SetProjectToUsageSessionByFeatureRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndSetProjectToUsageSessionByFeature(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndSetProjectToUsageSessionByFeature(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/SetProjectToUsageSessionByProcess", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByProcessResponse")]
-        BelleFen.SaasApi.BaseResponse SetProjectToUsageSessionByProcess(BelleFen.SaasApi.SetProjectToUsageSessionByProcessRequest request);
+        MelmeLix.AdminAPI.BaseResponse SetProjectToUsageSessionByProcess(MelmeLix.AdminAPI.SetProjectToUsageSessionByProcessRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/SetProjectToUsageSessionByProcess", ReplyAction="SaasService/Saas/SetProjectToUsageSessionByProcessResponse")]
-        System.IAsyncResult BeginSetProjectToUsageSessionByProcess(BelleFen.SaasApi.SetProjectToUsageSessionByProcessRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginSetProjectToUsageSessionByProcess(MelmeLix.AdminAPI.SetProjectToUsageSessionByProcessRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndSetProjectToUsageSessionByProcess(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndSetProjectToUsageSessionByProcess(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/StartLogsUploading", ReplyAction="SaasService/Saas/StartLogsUploadingResponse")]
-        BelleFen.SaasApi.LogsUploadingStartResponse StartLogsUploading(BelleFen.SaasApi.LogsUploadingStartRequest request);
+        MelmeLix.AdminAPI.LogsUploadingStartResponse StartLogsUploading(MelmeLix.AdminAPI.LogsUploadingStartRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/StartLogsUploading", ReplyAction="SaasService/Saas/StartLogsUploadingResponse")]
-        System.IAsyncResult BeginStartLogsUploading(BelleFen.SaasApi.LogsUploadingStartRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginStartLogsUploading(MelmeLix.AdminAPI.LogsUploadingStartRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LogsUploadingStartResponse EndStartLogsUploading(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LogsUploadingStartResponse EndStartLogsUploading(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/TestEmailSettings", ReplyAction="SaasService/Saas/TestEmailSettingsResponse")]
-        BelleFen.SaasApi.BaseResponse TestEmailSettings(BelleFen.SaasApi.EmailSettingsRequest request);
+        MelmeLix.AdminAPI.BaseResponse TestEmailSettings(MelmeLix.AdminAPI.EmailSettingsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/TestEmailSettings", ReplyAction="SaasService/Saas/TestEmailSettingsResponse")]
-        System.IAsyncResult BeginTestEmailSettings(BelleFen.SaasApi.EmailSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginTestEmailSettings(MelmeLix.AdminAPI.EmailSettingsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndTestEmailSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndTestEmailSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/TestSMSSettings", ReplyAction="SaasService/Saas/TestSMSSettingsResponse")]
-        BelleFen.SaasApi.BaseResponse TestSMSSettings(BelleFen.SaasApi.TestSmsSettingsRequest request);
+        MelmeLix.AdminAPI.BaseResponse TestSMSSettings(MelmeLix.AdminAPI.TestSmsSettingsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/TestSMSSettings", ReplyAction="SaasService/Saas/TestSMSSettingsResponse")]
-        System.IAsyncResult BeginTestSMSSettings(BelleFen.SaasApi.TestSmsSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginTestSMSSettings(MelmeLix.AdminAPI.TestSmsSettingsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndTestSMSSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndTestSMSSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateAlertRule", ReplyAction="SaasService/Saas/UpdateAlertRuleResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateAlertRule", ReplyAction="SaasService/Saas/UpdateAlertRuleResponse")]
-        System.IAsyncResult BeginUpdateAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateAlertRule(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateAlertRule(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateAlertRuleComponents", ReplyAction="SaasService/Saas/UpdateAlertRuleComponentsResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateAlertRuleComponents(BelleFen.SaasApi.UpdateAlertRuleComponentsDataRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateAlertRuleComponents(MelmeLix.AdminAPI.UpdateAlertRuleComponentsDataRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateAlertRuleComponents", ReplyAction="SaasService/Saas/UpdateAlertRuleComponentsResponse")]
-        System.IAsyncResult BeginUpdateAlertRuleComponents(BelleFen.SaasApi.UpdateAlertRuleComponentsDataRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateAlertRuleComponents(MelmeLix.AdminAPI.UpdateAlertRuleComponentsDataRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateAlertRuleComponents(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateAlertRuleComponents(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateCheckoutPolicy", ReplyAction="SaasService/Saas/UpdateCheckoutPolicyResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateCheckoutPolicy(BelleFen.SaasApi.UpdateCheckoutPolicyRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateCheckoutPolicy(MelmeLix.AdminAPI.UpdateCheckoutPolicyRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateCheckoutPolicy", ReplyAction="SaasService/Saas/UpdateCheckoutPolicyResponse")]
-        System.IAsyncResult BeginUpdateCheckoutPolicy(BelleFen.SaasApi.UpdateCheckoutPolicyRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateCheckoutPolicy(MelmeLix.AdminAPI.UpdateCheckoutPolicyRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateCheckoutPolicy(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateCheckoutPolicy(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateDenialsSettings", ReplyAction="SaasService/Saas/UpdateDenialsSettingsResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateDenialsSettings(BelleFen.SaasApi.DenialsSettingsRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateDenialsSettings(MelmeLix.AdminAPI.DenialsSettingsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateDenialsSettings", ReplyAction="SaasService/Saas/UpdateDenialsSettingsResponse")]
-        System.IAsyncResult BeginUpdateDenialsSettings(BelleFen.SaasApi.DenialsSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateDenialsSettings(MelmeLix.AdminAPI.DenialsSettingsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateDenialsSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateDenialsSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateEmailSMSSettings", ReplyAction="SaasService/Saas/UpdateEmailSMSSettingsResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateEmailSMSSettings(BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateEmailSMSSettings(MelmeLix.AdminAPI.UpdateEmailSMSSettingsDataRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateEmailSMSSettings", ReplyAction="SaasService/Saas/UpdateEmailSMSSettingsResponse")]
-        System.IAsyncResult BeginUpdateEmailSMSSettings(BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateEmailSMSSettings(MelmeLix.AdminAPI.UpdateEmailSMSSettingsDataRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateEmailSMSSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateEmailSMSSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateExcludedDenials", ReplyAction="SaasService/Saas/UpdateExcludedDenialsResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateExcludedDenials(BelleFen.SaasApi.ExcludedDenialsRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateExcludedDenials(MelmeLix.AdminAPI.ExcludedDenialsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateExcludedDenials", ReplyAction="SaasService/Saas/UpdateExcludedDenialsResponse")]
-        System.IAsyncResult BeginUpdateExcludedDenials(BelleFen.SaasApi.ExcludedDenialsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateExcludedDenials(MelmeLix.AdminAPI.ExcludedDenialsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateExcludedDenials(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateExcludedDenials(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateFileFetchConfig", ReplyAction="SaasService/Saas/UpdateFileFetchConfigResponse")]
-        BelleFen.SaasApi.UpdateFileFetchConfigResponse UpdateFileFetchConfig(BelleFen.SaasApi.UpdateFileFetchConfigRequest request);
+        MelmeLix.AdminAPI.UpdateFileFetchConfigResponse UpdateFileFetchConfig(MelmeLix.AdminAPI.UpdateFileFetchConfigRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateFileFetchConfig", ReplyAction="SaasService/Saas/UpdateFileFetchConfigResponse")]
-        System.IAsyncResult BeginUpdateFileFetchConfig(BelleFen.SaasApi.UpdateFileFetchConfigRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateFileFetchConfig(MelmeLix.AdminAPI.UpdateFileFetchConfigRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UpdateFileFetchConfigResponse EndUpdateFileFetchConfig(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UpdateFileFetchConfigResponse EndUpdateFileFetchConfig(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateRouterGroupsAndComponents", ReplyAction="SaasService/Saas/UpdateRouterGroupsAndComponentsResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateRouterGroupsAndComponents(BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateRouterGroupsAndComponents(MelmeLix.AdminAPI.UpdateRouterGroupsAndComponentsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateRouterGroupsAndComponents", ReplyAction="SaasService/Saas/UpdateRouterGroupsAndComponentsResponse")]
-        System.IAsyncResult BeginUpdateRouterGroupsAndComponents(BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateRouterGroupsAndComponents(MelmeLix.AdminAPI.UpdateRouterGroupsAndComponentsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateRouterGroupsAndComponents(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateRouterGroupsAndComponents(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UpdateTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/UpdateTrustedAuthenticationConfigurationResponse")]
-        BelleFen.SaasApi.BaseResponse UpdateTrustedAuthenticationConfiguration(BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest request);
+        MelmeLix.AdminAPI.BaseResponse UpdateTrustedAuthenticationConfiguration(MelmeLix.AdminAPI.TrustedAuthenticationConfigurationRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UpdateTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/UpdateTrustedAuthenticationConfigurationResponse")]
-        System.IAsyncResult BeginUpdateTrustedAuthenticationConfiguration(BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUpdateTrustedAuthenticationConfiguration(MelmeLix.AdminAPI.TrustedAuthenticationConfigurationRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndUpdateTrustedAuthenticationConfiguration(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndUpdateTrustedAuthenticationConfiguration(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/UploadLicenseFile", ReplyAction="SaasService/Saas/UploadLicenseFileResponse")]
-        BelleFen.SaasApi.UploadLicenseFileResponse UploadLicenseFile(BelleFen.SaasApi.UploadLicenseFileRequest request);
+        MelmeLix.AdminAPI.UploadLicenseFileResponse UploadLicenseFile(MelmeLix.AdminAPI.UploadLicenseFileRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/UploadLicenseFile", ReplyAction="SaasService/Saas/UploadLicenseFileResponse")]
-        System.IAsyncResult BeginUploadLicenseFile(BelleFen.SaasApi.UploadLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUploadLicenseFile(MelmeLix.AdminAPI.UploadLicenseFileRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UploadLicenseFileResponse EndUploadLicenseFile(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UploadLicenseFileResponse EndUploadLicenseFile(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/PersonCreate", ReplyAction="SaasService/Saas/PersonCreateResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(System.ServiceModel.ExceptionDetail), Action="SaasService/Saas/PersonCreateExceptionDetailFault", Name="ExceptionDetail", Namespace="http://schemas.datacontract.org/2004/07/System.ServiceModel")]
@@ -1302,491 +1302,491 @@ namespace BelleFen.SaasApi {
         BelleFen.SaasApi.SaasResponse EndOlmServerSyncCustomers(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddAlertRule", ReplyAction="SaasService/Saas/AddAlertRuleResponse")]
-        BelleFen.SaasApi.AlertRuleResponse AddAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        MelmeLix.AdminAPI.AlertRuleResponse AddAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddAlertRule", ReplyAction="SaasService/Saas/AddAlertRuleResponse")]
-        System.IAsyncResult BeginAddAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAddAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AlertRuleResponse EndAddAlertRule(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AlertRuleResponse EndAddAlertRule(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddLicenseInfo", ReplyAction="SaasService/Saas/AddLicenseInfoResponse")]
-        BelleFen.SaasApi.AddLicenseInfoResponse AddLicenseInfo(BelleFen.SaasApi.AddLicenseInfoRequest request);
+        MelmeLix.AdminAPI.AddLicenseInfoResponse AddLicenseInfo(MelmeLix.AdminAPI.AddLicenseInfoRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddLicenseInfo", ReplyAction="SaasService/Saas/AddLicenseInfoResponse")]
-        System.IAsyncResult BeginAddLicenseInfo(BelleFen.SaasApi.AddLicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAddLicenseInfo(MelmeLix.AdminAPI.AddLicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AddLicenseInfoResponse EndAddLicenseInfo(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AddLicenseInfoResponse EndAddLicenseInfo(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddLicenseUsage", ReplyAction="SaasService/Saas/AddLicenseUsageResponse")]
-        BelleFen.SaasApi.AddLicenseUsageResponse AddLicenseUsage(BelleFen.SaasApi.AddLicenseUsageRequest request);
+        MelmeLix.AdminAPI.AddLicenseUsageResponse AddLicenseUsage(MelmeLix.AdminAPI.AddLicenseUsageRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddLicenseUsage", ReplyAction="SaasService/Saas/AddLicenseUsageResponse")]
-        System.IAsyncResult BeginAddLicenseUsage(BelleFen.SaasApi.AddLicenseUsageRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAddLicenseUsage(MelmeLix.AdminAPI.AddLicenseUsageRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AddLicenseUsageResponse EndAddLicenseUsage(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AddLicenseUsageResponse EndAddLicenseUsage(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AddUnmanagedVendor", ReplyAction="SaasService/Saas/AddUnmanagedVendorResponse")]
-        BelleFen.SaasApi.AddUnmanagedVendorResponse AddUnmanagedVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request);
+        MelmeLix.AdminAPI.AddUnmanagedVendorResponse AddUnmanagedVendor(MelmeLix.AdminAPI.UnmanagedProcessVendorRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AddUnmanagedVendor", ReplyAction="SaasService/Saas/AddUnmanagedVendorResponse")]
-        System.IAsyncResult BeginAddUnmanagedVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAddUnmanagedVendor(MelmeLix.AdminAPI.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AddUnmanagedVendorResponse EndAddUnmanagedVendor(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AddUnmanagedVendorResponse EndAddUnmanagedVendor(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplCreate", ReplyAction="SaasService/Saas/AgentProcedureTmplCreateResponse")]
-        BelleFen.SaasApi.BaseResponse AgentProcedureTmplCreate(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        MelmeLix.AdminAPI.BaseResponse AgentProcedureTmplCreate(MelmeLix.AdminAPI.AgentProcedureTmplRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplCreate", ReplyAction="SaasService/Saas/AgentProcedureTmplCreateResponse")]
-        System.IAsyncResult BeginAgentProcedureTmplCreate(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAgentProcedureTmplCreate(MelmeLix.AdminAPI.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplCreate(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndAgentProcedureTmplCreate(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplDelete", ReplyAction="SaasService/Saas/AgentProcedureTmplDeleteResponse")]
-        BelleFen.SaasApi.BaseResponse AgentProcedureTmplDelete(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        MelmeLix.AdminAPI.BaseResponse AgentProcedureTmplDelete(MelmeLix.AdminAPI.AgentProcedureTmplRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplDelete", ReplyAction="SaasService/Saas/AgentProcedureTmplDeleteResponse")]
-        System.IAsyncResult BeginAgentProcedureTmplDelete(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAgentProcedureTmplDelete(MelmeLix.AdminAPI.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplDelete(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndAgentProcedureTmplDelete(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplGetList", ReplyAction="SaasService/Saas/AgentProcedureTmplGetListResponse")]
-        BelleFen.SaasApi.AgentProcedureTmplResponse AgentProcedureTmplGetList(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.AgentProcedureTmplResponse AgentProcedureTmplGetList(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplGetList", ReplyAction="SaasService/Saas/AgentProcedureTmplGetListResponse")]
-        System.IAsyncResult BeginAgentProcedureTmplGetList(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAgentProcedureTmplGetList(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AgentProcedureTmplResponse EndAgentProcedureTmplGetList(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AgentProcedureTmplResponse EndAgentProcedureTmplGetList(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AgentProcedureTmplUpdate", ReplyAction="SaasService/Saas/AgentProcedureTmplUpdateResponse")]
-        BelleFen.SaasApi.BaseResponse AgentProcedureTmplUpdate(BelleFen.SaasApi.AgentProcedureTmplRequest request);
+        MelmeLix.AdminAPI.BaseResponse AgentProcedureTmplUpdate(MelmeLix.AdminAPI.AgentProcedureTmplRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AgentProcedureTmplUpdate", ReplyAction="SaasService/Saas/AgentProcedureTmplUpdateResponse")]
-        System.IAsyncResult BeginAgentProcedureTmplUpdate(BelleFen.SaasApi.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAgentProcedureTmplUpdate(MelmeLix.AdminAPI.AgentProcedureTmplRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndAgentProcedureTmplUpdate(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndAgentProcedureTmplUpdate(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/AnonymizeUser", ReplyAction="SaasService/Saas/AnonymizeUserResponse")]
-        BelleFen.SaasApi.BaseResponse AnonymizeUser(BelleFen.SaasApi.AnonymizeUserRequest request);
+        MelmeLix.AdminAPI.BaseResponse AnonymizeUser(MelmeLix.AdminAPI.AnonymizeUserRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/AnonymizeUser", ReplyAction="SaasService/Saas/AnonymizeUserResponse")]
-        System.IAsyncResult BeginAnonymizeUser(BelleFen.SaasApi.AnonymizeUserRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAnonymizeUser(MelmeLix.AdminAPI.AnonymizeUserRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndAnonymizeUser(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndAnonymizeUser(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ApproveLicenseServer", ReplyAction="SaasService/Saas/ApproveLicenseServerResponse")]
-        BelleFen.SaasApi.BaseResponse ApproveLicenseServer(BelleFen.SaasApi.ApproveLicenseServerRequest request);
+        MelmeLix.AdminAPI.BaseResponse ApproveLicenseServer(MelmeLix.AdminAPI.ApproveLicenseServerRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ApproveLicenseServer", ReplyAction="SaasService/Saas/ApproveLicenseServerResponse")]
-        System.IAsyncResult BeginApproveLicenseServer(BelleFen.SaasApi.ApproveLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginApproveLicenseServer(MelmeLix.AdminAPI.ApproveLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndApproveLicenseServer(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndApproveLicenseServer(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ClearCleanupProcesses", ReplyAction="SaasService/Saas/ClearCleanupProcessesResponse")]
-        BelleFen.SaasApi.BaseResponse ClearCleanupProcesses(BelleFen.SaasApi.ClearCleanupProcessesRequest request);
+        MelmeLix.AdminAPI.BaseResponse ClearCleanupProcesses(MelmeLix.AdminAPI.ClearCleanupProcessesRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ClearCleanupProcesses", ReplyAction="SaasService/Saas/ClearCleanupProcessesResponse")]
-        System.IAsyncResult BeginClearCleanupProcesses(BelleFen.SaasApi.ClearCleanupProcessesRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginClearCleanupProcesses(MelmeLix.AdminAPI.ClearCleanupProcessesRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndClearCleanupProcesses(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndClearCleanupProcesses(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/DeleteAlertRule", ReplyAction="SaasService/Saas/DeleteAlertRuleResponse")]
-        BelleFen.SaasApi.BaseResponse DeleteAlertRule(BelleFen.SaasApi.AlertRuleRequest request);
+        MelmeLix.AdminAPI.BaseResponse DeleteAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/DeleteAlertRule", ReplyAction="SaasService/Saas/DeleteAlertRuleResponse")]
-        System.IAsyncResult BeginDeleteAlertRule(BelleFen.SaasApi.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginDeleteAlertRule(MelmeLix.AdminAPI.AlertRuleRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndDeleteAlertRule(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndDeleteAlertRule(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/DeleteUnmanagedProcessVendor", ReplyAction="SaasService/Saas/DeleteUnmanagedProcessVendorResponse")]
-        BelleFen.SaasApi.BaseResponse DeleteUnmanagedProcessVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request);
+        MelmeLix.AdminAPI.BaseResponse DeleteUnmanagedProcessVendor(MelmeLix.AdminAPI.UnmanagedProcessVendorRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/DeleteUnmanagedProcessVendor", ReplyAction="SaasService/Saas/DeleteUnmanagedProcessVendorResponse")]
-        System.IAsyncResult BeginDeleteUnmanagedProcessVendor(BelleFen.SaasApi.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginDeleteUnmanagedProcessVendor(MelmeLix.AdminAPI.UnmanagedProcessVendorRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndDeleteUnmanagedProcessVendor(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndDeleteUnmanagedProcessVendor(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/EndLogsUploading", ReplyAction="SaasService/Saas/EndLogsUploadingResponse")]
-        BelleFen.SaasApi.LogsUploadingBaseResponse EndLogsUploading(BelleFen.SaasApi.LogsUploadingEndRequest request);
+        MelmeLix.AdminAPI.LogsUploadingBaseResponse EndLogsUploading(MelmeLix.AdminAPI.LogsUploadingEndRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/EndLogsUploading", ReplyAction="SaasService/Saas/EndLogsUploadingResponse")]
-        System.IAsyncResult BeginEndLogsUploading(BelleFen.SaasApi.LogsUploadingEndRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginEndLogsUploading(MelmeLix.AdminAPI.LogsUploadingEndRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LogsUploadingBaseResponse EndEndLogsUploading(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LogsUploadingBaseResponse EndEndLogsUploading(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/ExportRouteInstructions", ReplyAction="SaasService/Saas/ExportRouteInstructionsResponse")]
-        BelleFen.SaasApi.BaseResponse ExportRouteInstructions(BelleFen.SaasApi.ExportRouteInstructionsRequest request);
+        MelmeLix.AdminAPI.BaseResponse ExportRouteInstructions(MelmeLix.AdminAPI.ExportRouteInstructionsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/ExportRouteInstructions", ReplyAction="SaasService/Saas/ExportRouteInstructionsResponse")]
-        System.IAsyncResult BeginExportRouteInstructions(BelleFen.SaasApi.ExportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginExportRouteInstructions(MelmeLix.AdminAPI.ExportRouteInstructionsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndExportRouteInstructions(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndExportRouteInstructions(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/FileFetchSpecificFile", ReplyAction="SaasService/Saas/FileFetchSpecificFileResponse")]
-        BelleFen.SaasApi.DownloadLmFileResponse FileFetchSpecificFile(BelleFen.SaasApi.DownloadLmFileRequest request);
+        MelmeLix.AdminAPI.DownloadLmFileResponse FileFetchSpecificFile(MelmeLix.AdminAPI.DownloadLmFileRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/FileFetchSpecificFile", ReplyAction="SaasService/Saas/FileFetchSpecificFileResponse")]
-        System.IAsyncResult BeginFileFetchSpecificFile(BelleFen.SaasApi.DownloadLmFileRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginFileFetchSpecificFile(MelmeLix.AdminAPI.DownloadLmFileRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.DownloadLmFileResponse EndFileFetchSpecificFile(System.IAsyncResult result);
+        MelmeLix.AdminAPI.DownloadLmFileResponse EndFileFetchSpecificFile(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertDescription", ReplyAction="SaasService/Saas/GetAlertDescriptionResponse")]
-        BelleFen.SaasApi.AlertDescriptionResponse GetAlertDescription(BelleFen.SaasApi.AlertDescriptionRequest request);
+        MelmeLix.AdminAPI.AlertDescriptionResponse GetAlertDescription(MelmeLix.AdminAPI.AlertDescriptionRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertDescription", ReplyAction="SaasService/Saas/GetAlertDescriptionResponse")]
-        System.IAsyncResult BeginGetAlertDescription(BelleFen.SaasApi.AlertDescriptionRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAlertDescription(MelmeLix.AdminAPI.AlertDescriptionRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AlertDescriptionResponse EndGetAlertDescription(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AlertDescriptionResponse EndGetAlertDescription(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertRuleComponents", ReplyAction="SaasService/Saas/GetAlertRuleComponentsResponse")]
-        BelleFen.SaasApi.AlertRuleComponentsResponse GetAlertRuleComponents(BelleFen.SaasApi.AlertRuleComponentsRequest request);
+        MelmeLix.AdminAPI.AlertRuleComponentsResponse GetAlertRuleComponents(MelmeLix.AdminAPI.AlertRuleComponentsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertRuleComponents", ReplyAction="SaasService/Saas/GetAlertRuleComponentsResponse")]
-        System.IAsyncResult BeginGetAlertRuleComponents(BelleFen.SaasApi.AlertRuleComponentsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAlertRuleComponents(MelmeLix.AdminAPI.AlertRuleComponentsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AlertRuleComponentsResponse EndGetAlertRuleComponents(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AlertRuleComponentsResponse EndGetAlertRuleComponents(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertRuleConditionDefinitions", ReplyAction="SaasService/Saas/GetAlertRuleConditionDefinitionsResponse")]
-        BelleFen.SaasApi.AlertRuleConditionDefinitionsResponse GetAlertRuleConditionDefinitions(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.AlertRuleConditionDefinitionsResponse GetAlertRuleConditionDefinitions(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertRuleConditionDefinitions", ReplyAction="SaasService/Saas/GetAlertRuleConditionDefinitionsResponse")]
-        System.IAsyncResult BeginGetAlertRuleConditionDefinitions(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAlertRuleConditionDefinitions(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AlertRuleConditionDefinitionsResponse EndGetAlertRuleConditionDefinitions(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AlertRuleConditionDefinitionsResponse EndGetAlertRuleConditionDefinitions(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetAlertsRules", ReplyAction="SaasService/Saas/GetAlertsRulesResponse")]
-        BelleFen.SaasApi.AlertsRulesResponse GetAlertsRules(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.AlertsRulesResponse GetAlertsRules(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetAlertsRules", ReplyAction="SaasService/Saas/GetAlertsRulesResponse")]
-        System.IAsyncResult BeginGetAlertsRules(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAlertsRules(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.AlertsRulesResponse EndGetAlertsRules(System.IAsyncResult result);
+        MelmeLix.AdminAPI.AlertsRulesResponse EndGetAlertsRules(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetCurrentlyConsumedLicenses", ReplyAction="SaasService/Saas/GetCurrentlyConsumedLicensesResponse")]
-        BelleFen.SaasApi.CurrentlyConsumedLicensesResponse GetCurrentlyConsumedLicenses(BelleFen.SaasApi.CurrentlyConsumedLicensesRequest request);
+        MelmeLix.AdminAPI.CurrentlyConsumedLicensesResponse GetCurrentlyConsumedLicenses(MelmeLix.AdminAPI.CurrentlyConsumedLicensesRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetCurrentlyConsumedLicenses", ReplyAction="SaasService/Saas/GetCurrentlyConsumedLicensesResponse")]
-        System.IAsyncResult BeginGetCurrentlyConsumedLicenses(BelleFen.SaasApi.CurrentlyConsumedLicensesRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetCurrentlyConsumedLicenses(MelmeLix.AdminAPI.CurrentlyConsumedLicensesRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.CurrentlyConsumedLicensesResponse EndGetCurrentlyConsumedLicenses(System.IAsyncResult result);
+        MelmeLix.AdminAPI.CurrentlyConsumedLicensesResponse EndGetCurrentlyConsumedLicenses(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialSeries", ReplyAction="SaasService/Saas/GetDenialSeriesResponse")]
-        BelleFen.SaasApi.DenialsResponse GetDenialSeries(BelleFen.SaasApi.DenialSeriesRequest request);
+        MelmeLix.AdminAPI.DenialsResponse GetDenialSeries(MelmeLix.AdminAPI.DenialSeriesRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialSeries", ReplyAction="SaasService/Saas/GetDenialSeriesResponse")]
-        System.IAsyncResult BeginGetDenialSeries(BelleFen.SaasApi.DenialSeriesRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetDenialSeries(MelmeLix.AdminAPI.DenialSeriesRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.DenialsResponse EndGetDenialSeries(System.IAsyncResult result);
+        MelmeLix.AdminAPI.DenialsResponse EndGetDenialSeries(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenials", ReplyAction="SaasService/Saas/GetDenialsResponse")]
-        BelleFen.SaasApi.DenialsResponse GetDenials(BelleFen.SaasApi.DenialsRequest request);
+        MelmeLix.AdminAPI.DenialsResponse GetDenials(MelmeLix.AdminAPI.DenialsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenials", ReplyAction="SaasService/Saas/GetDenialsResponse")]
-        System.IAsyncResult BeginGetDenials(BelleFen.SaasApi.DenialsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetDenials(MelmeLix.AdminAPI.DenialsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.DenialsResponse EndGetDenials(System.IAsyncResult result);
+        MelmeLix.AdminAPI.DenialsResponse EndGetDenials(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialsChart", ReplyAction="SaasService/Saas/GetDenialsChartResponse")]
-        BelleFen.SaasApi.DenialsChartResponse GetDenialsChart(BelleFen.SaasApi.DenialChartRequest request);
+        MelmeLix.AdminAPI.DenialsChartResponse GetDenialsChart(MelmeLix.AdminAPI.DenialChartRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialsChart", ReplyAction="SaasService/Saas/GetDenialsChartResponse")]
-        System.IAsyncResult BeginGetDenialsChart(BelleFen.SaasApi.DenialChartRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetDenialsChart(MelmeLix.AdminAPI.DenialChartRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.DenialsChartResponse EndGetDenialsChart(System.IAsyncResult result);
+        MelmeLix.AdminAPI.DenialsChartResponse EndGetDenialsChart(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetDenialsSettings", ReplyAction="SaasService/Saas/GetDenialsSettingsResponse")]
-        BelleFen.SaasApi.DenialsSettingsResponse GetDenialsSettings(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.DenialsSettingsResponse GetDenialsSettings(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetDenialsSettings", ReplyAction="SaasService/Saas/GetDenialsSettingsResponse")]
-        System.IAsyncResult BeginGetDenialsSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetDenialsSettings(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.DenialsSettingsResponse EndGetDenialsSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.DenialsSettingsResponse EndGetDenialsSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetEmailSMSSettings", ReplyAction="SaasService/Saas/GetEmailSMSSettingsResponse")]
-        BelleFen.SaasApi.EmailSMSSettingsResponse GetEmailSMSSettings(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.EmailSMSSettingsResponse GetEmailSMSSettings(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetEmailSMSSettings", ReplyAction="SaasService/Saas/GetEmailSMSSettingsResponse")]
-        System.IAsyncResult BeginGetEmailSMSSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetEmailSMSSettings(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.EmailSMSSettingsResponse EndGetEmailSMSSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.EmailSMSSettingsResponse EndGetEmailSMSSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetExcludedDenials", ReplyAction="SaasService/Saas/GetExcludedDenialsResponse")]
-        BelleFen.SaasApi.ExcludedDenialsResponse GetExcludedDenials(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.ExcludedDenialsResponse GetExcludedDenials(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetExcludedDenials", ReplyAction="SaasService/Saas/GetExcludedDenialsResponse")]
-        System.IAsyncResult BeginGetExcludedDenials(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetExcludedDenials(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.ExcludedDenialsResponse EndGetExcludedDenials(System.IAsyncResult result);
+        MelmeLix.AdminAPI.ExcludedDenialsResponse EndGetExcludedDenials(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFeatureUsageStatus", ReplyAction="SaasService/Saas/GetFeatureUsageStatusResponse")]
-        BelleFen.SaasApi.FeatureUsageStatusResponse GetFeatureUsageStatus(BelleFen.SaasApi.FeatureUsageStatusRequest request);
+        MelmeLix.AdminAPI.FeatureUsageStatusResponse GetFeatureUsageStatus(MelmeLix.AdminAPI.FeatureUsageStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFeatureUsageStatus", ReplyAction="SaasService/Saas/GetFeatureUsageStatusResponse")]
-        System.IAsyncResult BeginGetFeatureUsageStatus(BelleFen.SaasApi.FeatureUsageStatusRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetFeatureUsageStatus(MelmeLix.AdminAPI.FeatureUsageStatusRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.FeatureUsageStatusResponse EndGetFeatureUsageStatus(System.IAsyncResult result);
+        MelmeLix.AdminAPI.FeatureUsageStatusResponse EndGetFeatureUsageStatus(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchAvailableLicenseManagerFiles", ReplyAction="SaasService/Saas/GetFileFetchAvailableLicenseManagerFilesResponse")]
-        BelleFen.SaasApi.LMFilesResponse GetFileFetchAvailableLicenseManagerFiles(BelleFen.SaasApi.GetLmFilesRequest request);
+        MelmeLix.AdminAPI.LMFilesResponse GetFileFetchAvailableLicenseManagerFiles(MelmeLix.AdminAPI.GetLmFilesRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchAvailableLicenseManagerFiles", ReplyAction="SaasService/Saas/GetFileFetchAvailableLicenseManagerFilesResponse")]
-        System.IAsyncResult BeginGetFileFetchAvailableLicenseManagerFiles(BelleFen.SaasApi.GetLmFilesRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetFileFetchAvailableLicenseManagerFiles(MelmeLix.AdminAPI.GetLmFilesRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LMFilesResponse EndGetFileFetchAvailableLicenseManagerFiles(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LMFilesResponse EndGetFileFetchAvailableLicenseManagerFiles(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchConfig", ReplyAction="SaasService/Saas/GetFileFetchConfigResponse")]
-        BelleFen.SaasApi.GetFileFetchConfigResponse GetFileFetchConfig(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.GetFileFetchConfigResponse GetFileFetchConfig(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchConfig", ReplyAction="SaasService/Saas/GetFileFetchConfigResponse")]
-        System.IAsyncResult BeginGetFileFetchConfig(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetFileFetchConfig(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.GetFileFetchConfigResponse EndGetFileFetchConfig(System.IAsyncResult result);
+        MelmeLix.AdminAPI.GetFileFetchConfigResponse EndGetFileFetchConfig(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetFileFetchFetchingStatus", ReplyAction="SaasService/Saas/GetFileFetchFetchingStatusResponse")]
-        BelleFen.SaasApi.FileFetchStatusResponse GetFileFetchFetchingStatus(BelleFen.SaasApi.FileFetchStatusRequest request);
+        MelmeLix.AdminAPI.FileFetchStatusResponse GetFileFetchFetchingStatus(MelmeLix.AdminAPI.FileFetchStatusRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetFileFetchFetchingStatus", ReplyAction="SaasService/Saas/GetFileFetchFetchingStatusResponse")]
-        System.IAsyncResult BeginGetFileFetchFetchingStatus(BelleFen.SaasApi.FileFetchStatusRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetFileFetchFetchingStatus(MelmeLix.AdminAPI.FileFetchStatusRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.FileFetchStatusResponse EndGetFileFetchFetchingStatus(System.IAsyncResult result);
+        MelmeLix.AdminAPI.FileFetchStatusResponse EndGetFileFetchFetchingStatus(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupDetails", ReplyAction="SaasService/Saas/GetGroupDetailsResponse")]
-        BelleFen.SaasApi.GroupDetailsResponse GetGroupDetails(BelleFen.SaasApi.GroupDetailsRequest request);
+        MelmeLix.AdminAPI.GroupDetailsResponse GetGroupDetails(MelmeLix.AdminAPI.GroupDetailsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupDetails", ReplyAction="SaasService/Saas/GetGroupDetailsResponse")]
-        System.IAsyncResult BeginGetGroupDetails(BelleFen.SaasApi.GroupDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetGroupDetails(MelmeLix.AdminAPI.GroupDetailsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.GroupDetailsResponse EndGetGroupDetails(System.IAsyncResult result);
+        MelmeLix.AdminAPI.GroupDetailsResponse EndGetGroupDetails(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupTotalUsers", ReplyAction="SaasService/Saas/GetGroupTotalUsersResponse")]
-        BelleFen.SaasApi.UsersResponse GetGroupTotalUsers(BelleFen.SaasApi.GroupTotalUsersRequest request);
+        MelmeLix.AdminAPI.UsersResponse GetGroupTotalUsers(MelmeLix.AdminAPI.GroupTotalUsersRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupTotalUsers", ReplyAction="SaasService/Saas/GetGroupTotalUsersResponse")]
-        System.IAsyncResult BeginGetGroupTotalUsers(BelleFen.SaasApi.GroupTotalUsersRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetGroupTotalUsers(MelmeLix.AdminAPI.GroupTotalUsersRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UsersResponse EndGetGroupTotalUsers(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UsersResponse EndGetGroupTotalUsers(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetGroupsList", ReplyAction="SaasService/Saas/GetGroupsListResponse")]
-        BelleFen.SaasApi.GroupsListResponse GetGroupsList(BelleFen.SaasApi.GroupsListRequest request);
+        MelmeLix.AdminAPI.GroupsListResponse GetGroupsList(MelmeLix.AdminAPI.GroupsListRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetGroupsList", ReplyAction="SaasService/Saas/GetGroupsListResponse")]
-        System.IAsyncResult BeginGetGroupsList(BelleFen.SaasApi.GroupsListRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetGroupsList(MelmeLix.AdminAPI.GroupsListRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.GroupsListResponse EndGetGroupsList(System.IAsyncResult result);
+        MelmeLix.AdminAPI.GroupsListResponse EndGetGroupsList(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseServers", ReplyAction="SaasService/Saas/GetLicenseServersResponse")]
-        BelleFen.SaasApi.LicenseServersResponse GetLicenseServers(BelleFen.SaasApi.GetLicenseServersRequest request);
+        MelmeLix.AdminAPI.LicenseServersResponse GetLicenseServers(MelmeLix.AdminAPI.GetLicenseServersRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseServers", ReplyAction="SaasService/Saas/GetLicenseServersResponse")]
-        System.IAsyncResult BeginGetLicenseServers(BelleFen.SaasApi.GetLicenseServersRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicenseServers(MelmeLix.AdminAPI.GetLicenseServersRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicenseServersResponse EndGetLicenseServers(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicenseServersResponse EndGetLicenseServers(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseTypes", ReplyAction="SaasService/Saas/GetLicenseTypesResponse")]
-        BelleFen.SaasApi.LicenseTypesResponse GetLicenseTypes(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.LicenseTypesResponse GetLicenseTypes(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseTypes", ReplyAction="SaasService/Saas/GetLicenseTypesResponse")]
-        System.IAsyncResult BeginGetLicenseTypes(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicenseTypes(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicenseTypesResponse EndGetLicenseTypes(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicenseTypesResponse EndGetLicenseTypes(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenseUsageReport", ReplyAction="SaasService/Saas/GetLicenseUsageReportResponse")]
-        BelleFen.SaasApi.LicenseUsageReportResponse GetLicenseUsageReport(BelleFen.SaasApi.LicenseUsageReportRequest request);
+        MelmeLix.AdminAPI.LicenseUsageReportResponse GetLicenseUsageReport(MelmeLix.AdminAPI.LicenseUsageReportRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenseUsageReport", ReplyAction="SaasService/Saas/GetLicenseUsageReportResponse")]
-        System.IAsyncResult BeginGetLicenseUsageReport(BelleFen.SaasApi.LicenseUsageReportRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicenseUsageReport(MelmeLix.AdminAPI.LicenseUsageReportRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicenseUsageReportResponse EndGetLicenseUsageReport(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicenseUsageReportResponse EndGetLicenseUsageReport(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicenses", ReplyAction="SaasService/Saas/GetLicensesResponse")]
-        BelleFen.SaasApi.LicensesResponse GetLicenses(BelleFen.SaasApi.LicenseInfoRequest request);
+        MelmeLix.AdminAPI.LicensesResponse GetLicenses(MelmeLix.AdminAPI.LicenseInfoRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicenses", ReplyAction="SaasService/Saas/GetLicensesResponse")]
-        System.IAsyncResult BeginGetLicenses(BelleFen.SaasApi.LicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicenses(MelmeLix.AdminAPI.LicenseInfoRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesResponse EndGetLicenses(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesResponse EndGetLicenses(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivity", ReplyAction="SaasService/Saas/GetLicensesActivityResponse")]
-        BelleFen.SaasApi.LicensesActivityResponse GetLicensesActivity(BelleFen.SaasApi.LicensesActivityRequest request);
+        MelmeLix.AdminAPI.LicensesActivityResponse GetLicensesActivity(MelmeLix.AdminAPI.LicensesActivityRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivity", ReplyAction="SaasService/Saas/GetLicensesActivityResponse")]
-        System.IAsyncResult BeginGetLicensesActivity(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicensesActivity(MelmeLix.AdminAPI.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesActivityResponse EndGetLicensesActivity(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesActivityResponse EndGetLicensesActivity(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivityByGroup", ReplyAction="SaasService/Saas/GetLicensesActivityByGroupResponse")]
-        BelleFen.SaasApi.LicensesActivityByGroupResponse GetLicensesActivityByGroup(BelleFen.SaasApi.LicensesActivityRequest request);
+        MelmeLix.AdminAPI.LicensesActivityByGroupResponse GetLicensesActivityByGroup(MelmeLix.AdminAPI.LicensesActivityRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivityByGroup", ReplyAction="SaasService/Saas/GetLicensesActivityByGroupResponse")]
-        System.IAsyncResult BeginGetLicensesActivityByGroup(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicensesActivityByGroup(MelmeLix.AdminAPI.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesActivityByGroupResponse EndGetLicensesActivityByGroup(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesActivityByGroupResponse EndGetLicensesActivityByGroup(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesActivityGroupColumns", ReplyAction="SaasService/Saas/GetLicensesActivityGroupColumnsResponse")]
-        BelleFen.SaasApi.LicensesActivityGroupColumnsResponse GetLicensesActivityGroupColumns(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.LicensesActivityGroupColumnsResponse GetLicensesActivityGroupColumns(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesActivityGroupColumns", ReplyAction="SaasService/Saas/GetLicensesActivityGroupColumnsResponse")]
-        System.IAsyncResult BeginGetLicensesActivityGroupColumns(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicensesActivityGroupColumns(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesActivityGroupColumnsResponse EndGetLicensesActivityGroupColumns(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesActivityGroupColumnsResponse EndGetLicensesActivityGroupColumns(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesProcurement", ReplyAction="SaasService/Saas/GetLicensesProcurementResponse")]
-        BelleFen.SaasApi.LicensesProcurementResponse GetLicensesProcurement(BelleFen.SaasApi.LicensesProcurementRequest request);
+        MelmeLix.AdminAPI.LicensesProcurementResponse GetLicensesProcurement(MelmeLix.AdminAPI.LicensesProcurementRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesProcurement", ReplyAction="SaasService/Saas/GetLicensesProcurementResponse")]
-        System.IAsyncResult BeginGetLicensesProcurement(BelleFen.SaasApi.LicensesProcurementRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicensesProcurement(MelmeLix.AdminAPI.LicensesProcurementRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesProcurementResponse EndGetLicensesProcurement(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesProcurementResponse EndGetLicensesProcurement(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLicensesTotalUsageTime", ReplyAction="SaasService/Saas/GetLicensesTotalUsageTimeResponse")]
-        BelleFen.SaasApi.LicensesTotalUsageTimeResponse GetLicensesTotalUsageTime(BelleFen.SaasApi.LicensesActivityRequest request);
+        MelmeLix.AdminAPI.LicensesTotalUsageTimeResponse GetLicensesTotalUsageTime(MelmeLix.AdminAPI.LicensesActivityRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLicensesTotalUsageTime", ReplyAction="SaasService/Saas/GetLicensesTotalUsageTimeResponse")]
-        System.IAsyncResult BeginGetLicensesTotalUsageTime(BelleFen.SaasApi.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLicensesTotalUsageTime(MelmeLix.AdminAPI.LicensesActivityRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LicensesTotalUsageTimeResponse EndGetLicensesTotalUsageTime(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LicensesTotalUsageTimeResponse EndGetLicensesTotalUsageTime(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetLoginFormSettings", ReplyAction="SaasService/Saas/GetLoginFormSettingsResponse")]
-        BelleFen.SaasApi.LoginFormSettingsResponse GetLoginFormSettings(BelleFen.SaasApi.LoginFormSettingsRequest request);
+        MelmeLix.AdminAPI.LoginFormSettingsResponse GetLoginFormSettings(MelmeLix.AdminAPI.LoginFormSettingsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetLoginFormSettings", ReplyAction="SaasService/Saas/GetLoginFormSettingsResponse")]
-        System.IAsyncResult BeginGetLoginFormSettings(BelleFen.SaasApi.LoginFormSettingsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetLoginFormSettings(MelmeLix.AdminAPI.LoginFormSettingsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.LoginFormSettingsResponse EndGetLoginFormSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.LoginFormSettingsResponse EndGetLoginFormSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetBravaTiaLicenseOverview", ReplyAction="SaasService/Saas/GetBravaTiaLicenseOverviewResponse")]
-        BelleFen.SaasApi.BravaTiaLicenseOverviewResponse GetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.BravaTiaLicenseOverviewResponse GetBravaTiaLicenseOverview(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetBravaTiaLicenseOverview", ReplyAction="SaasService/Saas/GetBravaTiaLicenseOverviewResponse")]
-        System.IAsyncResult BeginGetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetBravaTiaLicenseOverview(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BravaTiaLicenseOverviewResponse EndGetBravaTiaLicenseOverview(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BravaTiaLicenseOverviewResponse EndGetBravaTiaLicenseOverview(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetOptFileContent", ReplyAction="SaasService/Saas/GetOptFileContentResponse")]
-        BelleFen.SaasApi.BaseResponse GetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request);
+        MelmeLix.AdminAPI.BaseResponse GetOptFileContent(MelmeLix.AdminAPI.OptFileContentRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetOptFileContent", ReplyAction="SaasService/Saas/GetOptFileContentResponse")]
-        System.IAsyncResult BeginGetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetOptFileContent(MelmeLix.AdminAPI.OptFileContentRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndGetOptFileContent(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndGetOptFileContent(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetOptFileFeatureValidKeywords", ReplyAction="SaasService/Saas/GetOptFileFeatureValidKeywordsResponse")]
-        BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse GetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request);
+        MelmeLix.AdminAPI.OptFileFeatureValidKeywordsResponse GetOptFileFeatureValidKeywords(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetOptFileFeatureValidKeywords", ReplyAction="SaasService/Saas/GetOptFileFeatureValidKeywordsResponse")]
-        System.IAsyncResult BeginGetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetOptFileFeatureValidKeywords(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse EndGetOptFileFeatureValidKeywords(System.IAsyncResult result);
+        MelmeLix.AdminAPI.OptFileFeatureValidKeywordsResponse EndGetOptFileFeatureValidKeywords(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetPackageLicenses", ReplyAction="SaasService/Saas/GetPackageLicensesResponse")]
-        BelleFen.SaasApi.PackageLicensesResponse GetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request);
+        MelmeLix.AdminAPI.PackageLicensesResponse GetPackageLicenses(MelmeLix.AdminAPI.PackageLicensesRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetPackageLicenses", ReplyAction="SaasService/Saas/GetPackageLicensesResponse")]
-        System.IAsyncResult BeginGetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetPackageLicenses(MelmeLix.AdminAPI.PackageLicensesRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.PackageLicensesResponse EndGetPackageLicenses(System.IAsyncResult result);
+        MelmeLix.AdminAPI.PackageLicensesResponse EndGetPackageLicenses(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetPortsSettings", ReplyAction="SaasService/Saas/GetPortsSettingsResponse")]
-        BelleFen.SaasApi.PortsSettingsResponse GetPortsSettings(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.PortsSettingsResponse GetPortsSettings(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetPortsSettings", ReplyAction="SaasService/Saas/GetPortsSettingsResponse")]
-        System.IAsyncResult BeginGetPortsSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetPortsSettings(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.PortsSettingsResponse EndGetPortsSettings(System.IAsyncResult result);
+        MelmeLix.AdminAPI.PortsSettingsResponse EndGetPortsSettings(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetProjectsList", ReplyAction="SaasService/Saas/GetProjectsListResponse")]
-        BelleFen.SaasApi.ProjectsListResponse GetProjectsList(BelleFen.SaasApi.ProjectsListRequest request);
+        MelmeLix.AdminAPI.ProjectsListResponse GetProjectsList(MelmeLix.AdminAPI.ProjectsListRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetProjectsList", ReplyAction="SaasService/Saas/GetProjectsListResponse")]
-        System.IAsyncResult BeginGetProjectsList(BelleFen.SaasApi.ProjectsListRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetProjectsList(MelmeLix.AdminAPI.ProjectsListRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.ProjectsListResponse EndGetProjectsList(System.IAsyncResult result);
+        MelmeLix.AdminAPI.ProjectsListResponse EndGetProjectsList(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetProjectsUsage", ReplyAction="SaasService/Saas/GetProjectsUsageResponse")]
-        BelleFen.SaasApi.GetProjectsUsageResponse GetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request);
+        MelmeLix.AdminAPI.GetProjectsUsageResponse GetProjectsUsage(MelmeLix.AdminAPI.GetProjectsUsageRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetProjectsUsage", ReplyAction="SaasService/Saas/GetProjectsUsageResponse")]
-        System.IAsyncResult BeginGetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetProjectsUsage(MelmeLix.AdminAPI.GetProjectsUsageRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.GetProjectsUsageResponse EndGetProjectsUsage(System.IAsyncResult result);
+        MelmeLix.AdminAPI.GetProjectsUsageResponse EndGetProjectsUsage(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetRouterGroups", ReplyAction="SaasService/Saas/GetRouterGroupsResponse")]
-        BelleFen.SaasApi.RouterGroupsResponse GetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request);
+        MelmeLix.AdminAPI.RouterGroupsResponse GetRouterGroups(MelmeLix.AdminAPI.RouterGroupsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetRouterGroups", ReplyAction="SaasService/Saas/GetRouterGroupsResponse")]
-        System.IAsyncResult BeginGetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetRouterGroups(MelmeLix.AdminAPI.RouterGroupsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.RouterGroupsResponse EndGetRouterGroups(System.IAsyncResult result);
+        MelmeLix.AdminAPI.RouterGroupsResponse EndGetRouterGroups(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetRouterMonitoring", ReplyAction="SaasService/Saas/GetRouterMonitoringResponse")]
-        BelleFen.SaasApi.RouterMonitoringResponse GetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request);
+        MelmeLix.AdminAPI.RouterMonitoringResponse GetRouterMonitoring(MelmeLix.AdminAPI.RouterMonitoringRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetRouterMonitoring", ReplyAction="SaasService/Saas/GetRouterMonitoringResponse")]
-        System.IAsyncResult BeginGetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetRouterMonitoring(MelmeLix.AdminAPI.RouterMonitoringRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.RouterMonitoringResponse EndGetRouterMonitoring(System.IAsyncResult result);
+        MelmeLix.AdminAPI.RouterMonitoringResponse EndGetRouterMonitoring(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetSupportSummaryReport", ReplyAction="SaasService/Saas/GetSupportSummaryReportResponse")]
-        BelleFen.SaasApi.BaseResponse GetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.BaseResponse GetSupportSummaryReport(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetSupportSummaryReport", ReplyAction="SaasService/Saas/GetSupportSummaryReportResponse")]
-        System.IAsyncResult BeginGetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetSupportSummaryReport(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndGetSupportSummaryReport(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndGetSupportSummaryReport(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetSystemMessages", ReplyAction="SaasService/Saas/GetSystemMessagesResponse")]
-        BelleFen.SaasApi.SystemMessagesResponse GetSystemMessages(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.SystemMessagesResponse GetSystemMessages(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetSystemMessages", ReplyAction="SaasService/Saas/GetSystemMessagesResponse")]
-        System.IAsyncResult BeginGetSystemMessages(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetSystemMessages(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.SystemMessagesResponse EndGetSystemMessages(System.IAsyncResult result);
+        MelmeLix.AdminAPI.SystemMessagesResponse EndGetSystemMessages(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/GetTrustedAuthenticationConfigurationResponse")]
-        BelleFen.SaasApi.TrustedAuthenticationConfigurationResponse GetTrustedAuthenticationConfiguration(BelleFen.SaasApi.BaseRequest request);
+        MelmeLix.AdminAPI.TrustedAuthenticationConfigurationResponse GetTrustedAuthenticationConfiguration(MelmeLix.AdminAPI.BaseRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetTrustedAuthenticationConfiguration", ReplyAction="SaasService/Saas/GetTrustedAuthenticationConfigurationResponse")]
-        System.IAsyncResult BeginGetTrustedAuthenticationConfiguration(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetTrustedAuthenticationConfiguration(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.TrustedAuthenticationConfigurationResponse EndGetTrustedAuthenticationConfiguration(System.IAsyncResult result);
+        MelmeLix.AdminAPI.TrustedAuthenticationConfigurationResponse EndGetTrustedAuthenticationConfiguration(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUniqueUsersWorkStationsPerVendor", ReplyAction="SaasService/Saas/GetUniqueUsersWorkStationsPerVendorResponse")]
-        BelleFen.SaasApi.UniqueUsersWorkStationsPerVendorResponse GetUniqueUsersWorkStationsPerVendor(BelleFen.SaasApi.GetUniqueUsersWorkStationsPerVendorRequest request);
+        MelmeLix.AdminAPI.UniqueUsersWorkStationsPerVendorResponse GetUniqueUsersWorkStationsPerVendor(MelmeLix.AdminAPI.GetUniqueUsersWorkStationsPerVendorRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUniqueUsersWorkStationsPerVendor", ReplyAction="SaasService/Saas/GetUniqueUsersWorkStationsPerVendorResponse")]
-        System.IAsyncResult BeginGetUniqueUsersWorkStationsPerVendor(BelleFen.SaasApi.GetUniqueUsersWorkStationsPerVendorRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetUniqueUsersWorkStationsPerVendor(MelmeLix.AdminAPI.GetUniqueUsersWorkStationsPerVendorRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UniqueUsersWorkStationsPerVendorResponse EndGetUniqueUsersWorkStationsPerVendor(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UniqueUsersWorkStationsPerVendorResponse EndGetUniqueUsersWorkStationsPerVendor(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUnmanagedVendor", ReplyAction="SaasService/Saas/GetUnmanagedVendorResponse")]
-        BelleFen.SaasApi.GetUnmanagedVendorResponse GetUnmanagedVendor(BelleFen.SaasApi.GetUnmanagedVendorRequest request);
+        MelmeLix.AdminAPI.GetUnmanagedVendorResponse GetUnmanagedVendor(MelmeLix.AdminAPI.GetUnmanagedVendorRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUnmanagedVendor", ReplyAction="SaasService/Saas/GetUnmanagedVendorResponse")]
-        System.IAsyncResult BeginGetUnmanagedVendor(BelleFen.SaasApi.GetUnmanagedVendorRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetUnmanagedVendor(MelmeLix.AdminAPI.GetUnmanagedVendorRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.GetUnmanagedVendorResponse EndGetUnmanagedVendor(System.IAsyncResult result);
+        MelmeLix.AdminAPI.GetUnmanagedVendorResponse EndGetUnmanagedVendor(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUserDetails", ReplyAction="SaasService/Saas/GetUserDetailsResponse")]
-        BelleFen.SaasApi.UserDetailsResponse GetUserDetails(BelleFen.SaasApi.UserDetailsRequest request);
+        MelmeLix.AdminAPI.UserDetailsResponse GetUserDetails(MelmeLix.AdminAPI.UserDetailsRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUserDetails", ReplyAction="SaasService/Saas/GetUserDetailsResponse")]
-        System.IAsyncResult BeginGetUserDetails(BelleFen.SaasApi.UserDetailsRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetUserDetails(MelmeLix.AdminAPI.UserDetailsRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UserDetailsResponse EndGetUserDetails(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UserDetailsResponse EndGetUserDetails(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/GetUsers", ReplyAction="SaasService/Saas/GetUsersResponse")]
-        BelleFen.SaasApi.UsersResponse GetUsers(BelleFen.SaasApi.UsersForPageRequest request);
+        MelmeLix.AdminAPI.UsersResponse GetUsers(MelmeLix.AdminAPI.UsersForPageRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/GetUsers", ReplyAction="SaasService/Saas/GetUsersResponse")]
-        System.IAsyncResult BeginGetUsers(BelleFen.SaasApi.UsersForPageRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetUsers(MelmeLix.AdminAPI.UsersForPageRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.UsersResponse EndGetUsers(System.IAsyncResult result);
+        MelmeLix.AdminAPI.UsersResponse EndGetUsers(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="SaasService/Saas/IgnoreLicenseServer", ReplyAction="SaasService/Saas/IgnoreLicenseServerResponse")]
-        BelleFen.SaasApi.BaseResponse IgnoreLicenseServer(BelleFen.SaasApi.IgnoreLicenseServerRequest request);
+        MelmeLix.AdminAPI.BaseResponse IgnoreLicenseServer(MelmeLix.AdminAPI.IgnoreLicenseServerRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="SaasService/Saas/IgnoreLicenseServer", ReplyAction="SaasService/Saas/IgnoreLicenseServerResponse")]
-        System.IAsyncResult BeginIgnoreLicenseServer(BelleFen.SaasApi.IgnoreLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginIgnoreLicenseServer(MelmeLix.AdminAPI.IgnoreLicenseServerRequest request, System.AsyncCallback callback, object asyncState);
         
-        BelleFen.SaasApi.BaseResponse EndIgnoreLicenseServer(System.IAsyncResult result);
+        MelmeLix.AdminAPI.BaseResponse EndIgnoreLicenseServer(System.IAsyncResult result);
     }
 }

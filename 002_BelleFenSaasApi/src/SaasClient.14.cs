@@ -1,6 +1,4 @@
 namespace BelleFen.SaasApi {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SaasClient : System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>, BelleFen.SaasApi.Saas {
         private void OnClearCleanupProcessesCompleted(object state) {
             if ((this.ClearCleanupProcessesCompleted != null)) {

@@ -2,8 +2,6 @@ namespace BelleFen.SaasApi {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SaasClient : System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>, BelleFen.SaasApi.Saas {
         private void OnGetLoginFormSettingsCompleted(object state) {
             if ((this.GetLoginFormSettingsCompleted != null)) {
@@ -30,27 +28,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetLoginFormSettingsDelegate, this.onGetLoginFormSettingsCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.BravaTiaLicenseOverviewResponse GetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request) {
+        public MelmeLix.AdminAPI.BravaTiaLicenseOverviewResponse GetBravaTiaLicenseOverview(MelmeLix.AdminAPI.BaseRequest request) {
             return base.Channel.GetBravaTiaLicenseOverview(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetBravaTiaLicenseOverview(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetBravaTiaLicenseOverview(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBravaTiaLicenseOverview(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.BravaTiaLicenseOverviewResponse EndGetBravaTiaLicenseOverview(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.BravaTiaLicenseOverviewResponse EndGetBravaTiaLicenseOverview(System.IAsyncResult result) {
             return base.Channel.EndGetBravaTiaLicenseOverview(result);
         }
         
         private System.IAsyncResult OnBeginGetBravaTiaLicenseOverview(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.BaseRequest request = ((BelleFen.SaasApi.BaseRequest)(inValues[0]));
+            MelmeLix.AdminAPI.BaseRequest request = ((MelmeLix.AdminAPI.BaseRequest)(inValues[0]));
             return this.BeginGetBravaTiaLicenseOverview(request, callback, asyncState);
         }
         
         private object[] OnEndGetBravaTiaLicenseOverview(System.IAsyncResult result) {
-            BelleFen.SaasApi.BravaTiaLicenseOverviewResponse retVal = this.EndGetBravaTiaLicenseOverview(result);
+            MelmeLix.AdminAPI.BravaTiaLicenseOverviewResponse retVal = this.EndGetBravaTiaLicenseOverview(result);
             return new object[] {
                     retVal};
         }
@@ -62,11 +60,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetBravaTiaLicenseOverviewAsync(BelleFen.SaasApi.BaseRequest request) {
+        public void GetBravaTiaLicenseOverviewAsync(MelmeLix.AdminAPI.BaseRequest request) {
             this.GetBravaTiaLicenseOverviewAsync(request, null);
         }
         
-        public void GetBravaTiaLicenseOverviewAsync(BelleFen.SaasApi.BaseRequest request, object userState) {
+        public void GetBravaTiaLicenseOverviewAsync(MelmeLix.AdminAPI.BaseRequest request, object userState) {
             if ((this.onBeginGetBravaTiaLicenseOverviewDelegate == null)) {
                 this.onBeginGetBravaTiaLicenseOverviewDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetBravaTiaLicenseOverview);
             }
@@ -80,27 +78,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetBravaTiaLicenseOverviewDelegate, this.onGetBravaTiaLicenseOverviewCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.BaseResponse GetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request) {
+        public MelmeLix.AdminAPI.BaseResponse GetOptFileContent(MelmeLix.AdminAPI.OptFileContentRequest request) {
             return base.Channel.GetOptFileContent(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetOptFileContent(BelleFen.SaasApi.OptFileContentRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetOptFileContent(MelmeLix.AdminAPI.OptFileContentRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetOptFileContent(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.BaseResponse EndGetOptFileContent(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.BaseResponse EndGetOptFileContent(System.IAsyncResult result) {
             return base.Channel.EndGetOptFileContent(result);
         }
         
         private System.IAsyncResult OnBeginGetOptFileContent(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.OptFileContentRequest request = ((BelleFen.SaasApi.OptFileContentRequest)(inValues[0]));
+            MelmeLix.AdminAPI.OptFileContentRequest request = ((MelmeLix.AdminAPI.OptFileContentRequest)(inValues[0]));
             return this.BeginGetOptFileContent(request, callback, asyncState);
         }
         
         private object[] OnEndGetOptFileContent(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndGetOptFileContent(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndGetOptFileContent(result);
             return new object[] {
                     retVal};
         }
@@ -112,11 +110,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetOptFileContentAsync(BelleFen.SaasApi.OptFileContentRequest request) {
+        public void GetOptFileContentAsync(MelmeLix.AdminAPI.OptFileContentRequest request) {
             this.GetOptFileContentAsync(request, null);
         }
         
-        public void GetOptFileContentAsync(BelleFen.SaasApi.OptFileContentRequest request, object userState) {
+        public void GetOptFileContentAsync(MelmeLix.AdminAPI.OptFileContentRequest request, object userState) {
             if ((this.onBeginGetOptFileContentDelegate == null)) {
                 this.onBeginGetOptFileContentDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetOptFileContent);
             }
@@ -130,27 +128,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetOptFileContentDelegate, this.onGetOptFileContentCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse GetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request) {
+        public MelmeLix.AdminAPI.OptFileFeatureValidKeywordsResponse GetOptFileFeatureValidKeywords(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request) {
             return base.Channel.GetOptFileFeatureValidKeywords(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetOptFileFeatureValidKeywords(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetOptFileFeatureValidKeywords(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetOptFileFeatureValidKeywords(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse EndGetOptFileFeatureValidKeywords(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.OptFileFeatureValidKeywordsResponse EndGetOptFileFeatureValidKeywords(System.IAsyncResult result) {
             return base.Channel.EndGetOptFileFeatureValidKeywords(result);
         }
         
         private System.IAsyncResult OnBeginGetOptFileFeatureValidKeywords(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request = ((BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest)(inValues[0]));
+            MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request = ((MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest)(inValues[0]));
             return this.BeginGetOptFileFeatureValidKeywords(request, callback, asyncState);
         }
         
         private object[] OnEndGetOptFileFeatureValidKeywords(System.IAsyncResult result) {
-            BelleFen.SaasApi.OptFileFeatureValidKeywordsResponse retVal = this.EndGetOptFileFeatureValidKeywords(result);
+            MelmeLix.AdminAPI.OptFileFeatureValidKeywordsResponse retVal = this.EndGetOptFileFeatureValidKeywords(result);
             return new object[] {
                     retVal};
         }
@@ -162,11 +160,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetOptFileFeatureValidKeywordsAsync(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request) {
+        public void GetOptFileFeatureValidKeywordsAsync(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request) {
             this.GetOptFileFeatureValidKeywordsAsync(request, null);
         }
         
-        public void GetOptFileFeatureValidKeywordsAsync(BelleFen.SaasApi.OptFileFeatureValidKeywordsRequest request, object userState) {
+        public void GetOptFileFeatureValidKeywordsAsync(MelmeLix.AdminAPI.OptFileFeatureValidKeywordsRequest request, object userState) {
             if ((this.onBeginGetOptFileFeatureValidKeywordsDelegate == null)) {
                 this.onBeginGetOptFileFeatureValidKeywordsDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetOptFileFeatureValidKeywords);
             }
@@ -180,27 +178,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetOptFileFeatureValidKeywordsDelegate, this.onGetOptFileFeatureValidKeywordsCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.PackageLicensesResponse GetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request) {
+        public MelmeLix.AdminAPI.PackageLicensesResponse GetPackageLicenses(MelmeLix.AdminAPI.PackageLicensesRequest request) {
             return base.Channel.GetPackageLicenses(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPackageLicenses(BelleFen.SaasApi.PackageLicensesRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPackageLicenses(MelmeLix.AdminAPI.PackageLicensesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPackageLicenses(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.PackageLicensesResponse EndGetPackageLicenses(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.PackageLicensesResponse EndGetPackageLicenses(System.IAsyncResult result) {
             return base.Channel.EndGetPackageLicenses(result);
         }
         
         private System.IAsyncResult OnBeginGetPackageLicenses(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.PackageLicensesRequest request = ((BelleFen.SaasApi.PackageLicensesRequest)(inValues[0]));
+            MelmeLix.AdminAPI.PackageLicensesRequest request = ((MelmeLix.AdminAPI.PackageLicensesRequest)(inValues[0]));
             return this.BeginGetPackageLicenses(request, callback, asyncState);
         }
         
         private object[] OnEndGetPackageLicenses(System.IAsyncResult result) {
-            BelleFen.SaasApi.PackageLicensesResponse retVal = this.EndGetPackageLicenses(result);
+            MelmeLix.AdminAPI.PackageLicensesResponse retVal = this.EndGetPackageLicenses(result);
             return new object[] {
                     retVal};
         }
@@ -212,11 +210,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetPackageLicensesAsync(BelleFen.SaasApi.PackageLicensesRequest request) {
+        public void GetPackageLicensesAsync(MelmeLix.AdminAPI.PackageLicensesRequest request) {
             this.GetPackageLicensesAsync(request, null);
         }
         
-        public void GetPackageLicensesAsync(BelleFen.SaasApi.PackageLicensesRequest request, object userState) {
+        public void GetPackageLicensesAsync(MelmeLix.AdminAPI.PackageLicensesRequest request, object userState) {
             if ((this.onBeginGetPackageLicensesDelegate == null)) {
                 this.onBeginGetPackageLicensesDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetPackageLicenses);
             }
@@ -230,27 +228,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetPackageLicensesDelegate, this.onGetPackageLicensesCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.PortsSettingsResponse GetPortsSettings(BelleFen.SaasApi.BaseRequest request) {
+        public MelmeLix.AdminAPI.PortsSettingsResponse GetPortsSettings(MelmeLix.AdminAPI.BaseRequest request) {
             return base.Channel.GetPortsSettings(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPortsSettings(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPortsSettings(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPortsSettings(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.PortsSettingsResponse EndGetPortsSettings(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.PortsSettingsResponse EndGetPortsSettings(System.IAsyncResult result) {
             return base.Channel.EndGetPortsSettings(result);
         }
         
         private System.IAsyncResult OnBeginGetPortsSettings(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.BaseRequest request = ((BelleFen.SaasApi.BaseRequest)(inValues[0]));
+            MelmeLix.AdminAPI.BaseRequest request = ((MelmeLix.AdminAPI.BaseRequest)(inValues[0]));
             return this.BeginGetPortsSettings(request, callback, asyncState);
         }
         
         private object[] OnEndGetPortsSettings(System.IAsyncResult result) {
-            BelleFen.SaasApi.PortsSettingsResponse retVal = this.EndGetPortsSettings(result);
+            MelmeLix.AdminAPI.PortsSettingsResponse retVal = this.EndGetPortsSettings(result);
             return new object[] {
                     retVal};
         }
@@ -262,11 +260,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetPortsSettingsAsync(BelleFen.SaasApi.BaseRequest request) {
+        public void GetPortsSettingsAsync(MelmeLix.AdminAPI.BaseRequest request) {
             this.GetPortsSettingsAsync(request, null);
         }
         
-        public void GetPortsSettingsAsync(BelleFen.SaasApi.BaseRequest request, object userState) {
+        public void GetPortsSettingsAsync(MelmeLix.AdminAPI.BaseRequest request, object userState) {
             if ((this.onBeginGetPortsSettingsDelegate == null)) {
                 this.onBeginGetPortsSettingsDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetPortsSettings);
             }
@@ -280,27 +278,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetPortsSettingsDelegate, this.onGetPortsSettingsCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.ProjectsListResponse GetProjectsList(BelleFen.SaasApi.ProjectsListRequest request) {
+        public MelmeLix.AdminAPI.ProjectsListResponse GetProjectsList(MelmeLix.AdminAPI.ProjectsListRequest request) {
             return base.Channel.GetProjectsList(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetProjectsList(BelleFen.SaasApi.ProjectsListRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetProjectsList(MelmeLix.AdminAPI.ProjectsListRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProjectsList(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.ProjectsListResponse EndGetProjectsList(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.ProjectsListResponse EndGetProjectsList(System.IAsyncResult result) {
             return base.Channel.EndGetProjectsList(result);
         }
         
         private System.IAsyncResult OnBeginGetProjectsList(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.ProjectsListRequest request = ((BelleFen.SaasApi.ProjectsListRequest)(inValues[0]));
+            MelmeLix.AdminAPI.ProjectsListRequest request = ((MelmeLix.AdminAPI.ProjectsListRequest)(inValues[0]));
             return this.BeginGetProjectsList(request, callback, asyncState);
         }
         
         private object[] OnEndGetProjectsList(System.IAsyncResult result) {
-            BelleFen.SaasApi.ProjectsListResponse retVal = this.EndGetProjectsList(result);
+            MelmeLix.AdminAPI.ProjectsListResponse retVal = this.EndGetProjectsList(result);
             return new object[] {
                     retVal};
         }
@@ -312,11 +310,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetProjectsListAsync(BelleFen.SaasApi.ProjectsListRequest request) {
+        public void GetProjectsListAsync(MelmeLix.AdminAPI.ProjectsListRequest request) {
             this.GetProjectsListAsync(request, null);
         }
         
-        public void GetProjectsListAsync(BelleFen.SaasApi.ProjectsListRequest request, object userState) {
+        public void GetProjectsListAsync(MelmeLix.AdminAPI.ProjectsListRequest request, object userState) {
             if ((this.onBeginGetProjectsListDelegate == null)) {
                 this.onBeginGetProjectsListDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetProjectsList);
             }
@@ -330,27 +328,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetProjectsListDelegate, this.onGetProjectsListCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.GetProjectsUsageResponse GetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request) {
+        public MelmeLix.AdminAPI.GetProjectsUsageResponse GetProjectsUsage(MelmeLix.AdminAPI.GetProjectsUsageRequest request) {
             return base.Channel.GetProjectsUsage(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetProjectsUsage(BelleFen.SaasApi.GetProjectsUsageRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetProjectsUsage(MelmeLix.AdminAPI.GetProjectsUsageRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetProjectsUsage(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.GetProjectsUsageResponse EndGetProjectsUsage(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.GetProjectsUsageResponse EndGetProjectsUsage(System.IAsyncResult result) {
             return base.Channel.EndGetProjectsUsage(result);
         }
         
         private System.IAsyncResult OnBeginGetProjectsUsage(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.GetProjectsUsageRequest request = ((BelleFen.SaasApi.GetProjectsUsageRequest)(inValues[0]));
+            MelmeLix.AdminAPI.GetProjectsUsageRequest request = ((MelmeLix.AdminAPI.GetProjectsUsageRequest)(inValues[0]));
             return this.BeginGetProjectsUsage(request, callback, asyncState);
         }
         
         private object[] OnEndGetProjectsUsage(System.IAsyncResult result) {
-            BelleFen.SaasApi.GetProjectsUsageResponse retVal = this.EndGetProjectsUsage(result);
+            MelmeLix.AdminAPI.GetProjectsUsageResponse retVal = this.EndGetProjectsUsage(result);
             return new object[] {
                     retVal};
         }
@@ -362,11 +360,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetProjectsUsageAsync(BelleFen.SaasApi.GetProjectsUsageRequest request) {
+        public void GetProjectsUsageAsync(MelmeLix.AdminAPI.GetProjectsUsageRequest request) {
             this.GetProjectsUsageAsync(request, null);
         }
         
-        public void GetProjectsUsageAsync(BelleFen.SaasApi.GetProjectsUsageRequest request, object userState) {
+        public void GetProjectsUsageAsync(MelmeLix.AdminAPI.GetProjectsUsageRequest request, object userState) {
             if ((this.onBeginGetProjectsUsageDelegate == null)) {
                 this.onBeginGetProjectsUsageDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetProjectsUsage);
             }
@@ -380,27 +378,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetProjectsUsageDelegate, this.onGetProjectsUsageCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.RouterGroupsResponse GetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request) {
+        public MelmeLix.AdminAPI.RouterGroupsResponse GetRouterGroups(MelmeLix.AdminAPI.RouterGroupsRequest request) {
             return base.Channel.GetRouterGroups(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetRouterGroups(BelleFen.SaasApi.RouterGroupsRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetRouterGroups(MelmeLix.AdminAPI.RouterGroupsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRouterGroups(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.RouterGroupsResponse EndGetRouterGroups(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.RouterGroupsResponse EndGetRouterGroups(System.IAsyncResult result) {
             return base.Channel.EndGetRouterGroups(result);
         }
         
         private System.IAsyncResult OnBeginGetRouterGroups(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.RouterGroupsRequest request = ((BelleFen.SaasApi.RouterGroupsRequest)(inValues[0]));
+            MelmeLix.AdminAPI.RouterGroupsRequest request = ((MelmeLix.AdminAPI.RouterGroupsRequest)(inValues[0]));
             return this.BeginGetRouterGroups(request, callback, asyncState);
         }
         
         private object[] OnEndGetRouterGroups(System.IAsyncResult result) {
-            BelleFen.SaasApi.RouterGroupsResponse retVal = this.EndGetRouterGroups(result);
+            MelmeLix.AdminAPI.RouterGroupsResponse retVal = this.EndGetRouterGroups(result);
             return new object[] {
                     retVal};
         }
@@ -412,11 +410,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetRouterGroupsAsync(BelleFen.SaasApi.RouterGroupsRequest request) {
+        public void GetRouterGroupsAsync(MelmeLix.AdminAPI.RouterGroupsRequest request) {
             this.GetRouterGroupsAsync(request, null);
         }
         
-        public void GetRouterGroupsAsync(BelleFen.SaasApi.RouterGroupsRequest request, object userState) {
+        public void GetRouterGroupsAsync(MelmeLix.AdminAPI.RouterGroupsRequest request, object userState) {
             if ((this.onBeginGetRouterGroupsDelegate == null)) {
                 this.onBeginGetRouterGroupsDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetRouterGroups);
             }
@@ -430,27 +428,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetRouterGroupsDelegate, this.onGetRouterGroupsCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.RouterMonitoringResponse GetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request) {
+        public MelmeLix.AdminAPI.RouterMonitoringResponse GetRouterMonitoring(MelmeLix.AdminAPI.RouterMonitoringRequest request) {
             return base.Channel.GetRouterMonitoring(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetRouterMonitoring(BelleFen.SaasApi.RouterMonitoringRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetRouterMonitoring(MelmeLix.AdminAPI.RouterMonitoringRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetRouterMonitoring(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.RouterMonitoringResponse EndGetRouterMonitoring(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.RouterMonitoringResponse EndGetRouterMonitoring(System.IAsyncResult result) {
             return base.Channel.EndGetRouterMonitoring(result);
         }
         
         private System.IAsyncResult OnBeginGetRouterMonitoring(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.RouterMonitoringRequest request = ((BelleFen.SaasApi.RouterMonitoringRequest)(inValues[0]));
+            MelmeLix.AdminAPI.RouterMonitoringRequest request = ((MelmeLix.AdminAPI.RouterMonitoringRequest)(inValues[0]));
             return this.BeginGetRouterMonitoring(request, callback, asyncState);
         }
         
         private object[] OnEndGetRouterMonitoring(System.IAsyncResult result) {
-            BelleFen.SaasApi.RouterMonitoringResponse retVal = this.EndGetRouterMonitoring(result);
+            MelmeLix.AdminAPI.RouterMonitoringResponse retVal = this.EndGetRouterMonitoring(result);
             return new object[] {
                     retVal};
         }
@@ -462,11 +460,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetRouterMonitoringAsync(BelleFen.SaasApi.RouterMonitoringRequest request) {
+        public void GetRouterMonitoringAsync(MelmeLix.AdminAPI.RouterMonitoringRequest request) {
             this.GetRouterMonitoringAsync(request, null);
         }
         
-        public void GetRouterMonitoringAsync(BelleFen.SaasApi.RouterMonitoringRequest request, object userState) {
+        public void GetRouterMonitoringAsync(MelmeLix.AdminAPI.RouterMonitoringRequest request, object userState) {
             if ((this.onBeginGetRouterMonitoringDelegate == null)) {
                 this.onBeginGetRouterMonitoringDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetRouterMonitoring);
             }
@@ -480,27 +478,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetRouterMonitoringDelegate, this.onGetRouterMonitoringCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.BaseResponse GetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request) {
+        public MelmeLix.AdminAPI.BaseResponse GetSupportSummaryReport(MelmeLix.AdminAPI.BaseRequest request) {
             return base.Channel.GetSupportSummaryReport(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetSupportSummaryReport(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetSupportSummaryReport(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSupportSummaryReport(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.BaseResponse EndGetSupportSummaryReport(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.BaseResponse EndGetSupportSummaryReport(System.IAsyncResult result) {
             return base.Channel.EndGetSupportSummaryReport(result);
         }
         
         private System.IAsyncResult OnBeginGetSupportSummaryReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.BaseRequest request = ((BelleFen.SaasApi.BaseRequest)(inValues[0]));
+            MelmeLix.AdminAPI.BaseRequest request = ((MelmeLix.AdminAPI.BaseRequest)(inValues[0]));
             return this.BeginGetSupportSummaryReport(request, callback, asyncState);
         }
         
         private object[] OnEndGetSupportSummaryReport(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndGetSupportSummaryReport(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndGetSupportSummaryReport(result);
             return new object[] {
                     retVal};
         }
@@ -512,11 +510,11 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetSupportSummaryReportAsync(BelleFen.SaasApi.BaseRequest request) {
+        public void GetSupportSummaryReportAsync(MelmeLix.AdminAPI.BaseRequest request) {
             this.GetSupportSummaryReportAsync(request, null);
         }
         
-        public void GetSupportSummaryReportAsync(BelleFen.SaasApi.BaseRequest request, object userState) {
+        public void GetSupportSummaryReportAsync(MelmeLix.AdminAPI.BaseRequest request, object userState) {
             if ((this.onBeginGetSupportSummaryReportDelegate == null)) {
                 this.onBeginGetSupportSummaryReportDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetSupportSummaryReport);
             }
@@ -530,27 +528,27 @@ namespace BelleFen.SaasApi {
                         request}, this.onEndGetSupportSummaryReportDelegate, this.onGetSupportSummaryReportCompletedDelegate, userState);
         }
         
-        public BelleFen.SaasApi.SystemMessagesResponse GetSystemMessages(BelleFen.SaasApi.BaseRequest request) {
+        public MelmeLix.AdminAPI.SystemMessagesResponse GetSystemMessages(MelmeLix.AdminAPI.BaseRequest request) {
             return base.Channel.GetSystemMessages(request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetSystemMessages(BelleFen.SaasApi.BaseRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetSystemMessages(MelmeLix.AdminAPI.BaseRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSystemMessages(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public BelleFen.SaasApi.SystemMessagesResponse EndGetSystemMessages(System.IAsyncResult result) {
+        public MelmeLix.AdminAPI.SystemMessagesResponse EndGetSystemMessages(System.IAsyncResult result) {
             return base.Channel.EndGetSystemMessages(result);
         }
         
         private System.IAsyncResult OnBeginGetSystemMessages(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.BaseRequest request = ((BelleFen.SaasApi.BaseRequest)(inValues[0]));
+            MelmeLix.AdminAPI.BaseRequest request = ((MelmeLix.AdminAPI.BaseRequest)(inValues[0]));
             return this.BeginGetSystemMessages(request, callback, asyncState);
         }
         
         private object[] OnEndGetSystemMessages(System.IAsyncResult result) {
-            BelleFen.SaasApi.SystemMessagesResponse retVal = this.EndGetSystemMessages(result);
+            MelmeLix.AdminAPI.SystemMessagesResponse retVal = this.EndGetSystemMessages(result);
             return new object[] {
                     retVal};
         }
@@ -562,8 +560,22 @@ namespace BelleFen.SaasApi {
             }
         }
         
-        public void GetSystemMessagesAsync(BelleFen.SaasApi.BaseRequest request) {
+        public void GetSystemMessagesAsync(MelmeLix.AdminAPI.BaseRequest request) {
             this.GetSystemMessagesAsync(request, null);
+        }
+        
+        public void GetSystemMessagesAsync(MelmeLix.AdminAPI.BaseRequest request, object userState) {
+            if ((this.onBeginGetSystemMessagesDelegate == null)) {
+                this.onBeginGetSystemMessagesDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.BeginOperationDelegate(this.OnBeginGetSystemMessages);
+            }
+            if ((this.onEndGetSystemMessagesDelegate == null)) {
+                this.onEndGetSystemMessagesDelegate = new System.ServiceModel.ClientBase<BelleFen.SaasApi.Saas>.EndOperationDelegate(this.OnEndGetSystemMessages);
+            }
+            if ((this.onGetSystemMessagesCompletedDelegate == null)) {
+                this.onGetSystemMessagesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSystemMessagesCompleted);
+            }
+            this.InvokeAsync(this.onBeginGetSystemMessagesDelegate, new object[] {
+                        request}, this.onEndGetSystemMessagesDelegate, this.onGetSystemMessagesCompletedDelegate, userState);
         }
     }
 }

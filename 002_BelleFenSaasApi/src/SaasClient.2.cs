@@ -6,6 +6,7 @@ namespace BelleFen.SaasApi {
         public SaasClient() {
         }
         
+#if NETFRAMEWORK
         public SaasClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -17,6 +18,7 @@ namespace BelleFen.SaasApi {
         public SaasClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public SaasClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -2,8 +2,6 @@ namespace BelleFen.SaasApi {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SaasClient : System.ServiceModel.ClientBase<Saas>, Saas {
         private void OnSaasOpenLMRUploadCompleted(object state) {
             if ((this.SaasOpenLMRUploadCompleted != null)) {

@@ -1,6 +1,4 @@
 namespace BelleFen.SaasApi {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SaasClient : System.ServiceModel.ClientBase<Saas>, Saas {
         
         private void OnSecurityGetPermissionsForGroupCompleted(object state) {

@@ -11,12 +11,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateDenialsSettings(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.DenialsSettingsRequest request = ((BelleFen.SaasApi.DenialsSettingsRequest)(inValues[0]));
+            MelmeLix.AdminAPI.DenialsSettingsRequest request = ((MelmeLix.AdminAPI.DenialsSettingsRequest)(inValues[0]));
             return this.BeginUpdateDenialsSettings(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateDenialsSettings(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndUpdateDenialsSettings(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndUpdateDenialsSettings(result);
             return new object[] {
                     retVal};
         }
@@ -61,12 +61,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateEmailSMSSettings(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest request = ((BelleFen.SaasApi.UpdateEmailSMSSettingsDataRequest)(inValues[0]));
+            MelmeLix.AdminAPI.UpdateEmailSMSSettingsDataRequest request = ((MelmeLix.AdminAPI.UpdateEmailSMSSettingsDataRequest)(inValues[0]));
             return this.BeginUpdateEmailSMSSettings(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateEmailSMSSettings(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndUpdateEmailSMSSettings(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndUpdateEmailSMSSettings(result);
             return new object[] {
                     retVal};
         }
@@ -111,12 +111,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateExcludedDenials(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.ExcludedDenialsRequest request = ((BelleFen.SaasApi.ExcludedDenialsRequest)(inValues[0]));
+            MelmeLix.AdminAPI.ExcludedDenialsRequest request = ((MelmeLix.AdminAPI.ExcludedDenialsRequest)(inValues[0]));
             return this.BeginUpdateExcludedDenials(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateExcludedDenials(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndUpdateExcludedDenials(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndUpdateExcludedDenials(result);
             return new object[] {
                     retVal};
         }
@@ -161,12 +161,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateFileFetchConfig(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.UpdateFileFetchConfigRequest request = ((BelleFen.SaasApi.UpdateFileFetchConfigRequest)(inValues[0]));
+            MelmeLix.AdminAPI.UpdateFileFetchConfigRequest request = ((MelmeLix.AdminAPI.UpdateFileFetchConfigRequest)(inValues[0]));
             return this.BeginUpdateFileFetchConfig(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateFileFetchConfig(System.IAsyncResult result) {
-            BelleFen.SaasApi.UpdateFileFetchConfigResponse retVal = this.EndUpdateFileFetchConfig(result);
+            MelmeLix.AdminAPI.UpdateFileFetchConfigResponse retVal = this.EndUpdateFileFetchConfig(result);
             return new object[] {
                     retVal};
         }
@@ -211,12 +211,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateRouterGroupsAndComponents(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest request = ((BelleFen.SaasApi.UpdateRouterGroupsAndComponentsRequest)(inValues[0]));
+            MelmeLix.AdminAPI.UpdateRouterGroupsAndComponentsRequest request = ((MelmeLix.AdminAPI.UpdateRouterGroupsAndComponentsRequest)(inValues[0]));
             return this.BeginUpdateRouterGroupsAndComponents(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateRouterGroupsAndComponents(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndUpdateRouterGroupsAndComponents(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndUpdateRouterGroupsAndComponents(result);
             return new object[] {
                     retVal};
         }
@@ -261,12 +261,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUpdateTrustedAuthenticationConfiguration(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest request = ((BelleFen.SaasApi.TrustedAuthenticationConfigurationRequest)(inValues[0]));
+            MelmeLix.AdminAPI.TrustedAuthenticationConfigurationRequest request = ((MelmeLix.AdminAPI.TrustedAuthenticationConfigurationRequest)(inValues[0]));
             return this.BeginUpdateTrustedAuthenticationConfiguration(request, callback, asyncState);
         }
         
         private object[] OnEndUpdateTrustedAuthenticationConfiguration(System.IAsyncResult result) {
-            BelleFen.SaasApi.BaseResponse retVal = this.EndUpdateTrustedAuthenticationConfiguration(result);
+            MelmeLix.AdminAPI.BaseResponse retVal = this.EndUpdateTrustedAuthenticationConfiguration(result);
             return new object[] {
                     retVal};
         }
@@ -311,12 +311,12 @@ namespace BelleFen.SaasApi {
         }
         
         private System.IAsyncResult OnBeginUploadLicenseFile(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            BelleFen.SaasApi.UploadLicenseFileRequest request = ((BelleFen.SaasApi.UploadLicenseFileRequest)(inValues[0]));
+            MelmeLix.AdminAPI.UploadLicenseFileRequest request = ((MelmeLix.AdminAPI.UploadLicenseFileRequest)(inValues[0]));
             return this.BeginUploadLicenseFile(request, callback, asyncState);
         }
         
         private object[] OnEndUploadLicenseFile(System.IAsyncResult result) {
-            BelleFen.SaasApi.UploadLicenseFileResponse retVal = this.EndUploadLicenseFile(result);
+            MelmeLix.AdminAPI.UploadLicenseFileResponse retVal = this.EndUploadLicenseFile(result);
             return new object[] {
                     retVal};
         }
@@ -530,6 +530,20 @@ namespace BelleFen.SaasApi {
         
         public void PersonGetInfoAsync(LoadPersonRequest request) {
             this.PersonGetInfoAsync(request, null);
+        }
+        
+        public void PersonGetInfoAsync(LoadPersonRequest request, object userState) {
+            if ((this.onBeginPersonGetInfoDelegate == null)) {
+                this.onBeginPersonGetInfoDelegate = new System.ServiceModel.ClientBase<Saas>.BeginOperationDelegate(this.OnBeginPersonGetInfo);
+            }
+            if ((this.onEndPersonGetInfoDelegate == null)) {
+                this.onEndPersonGetInfoDelegate = new System.ServiceModel.ClientBase<Saas>.EndOperationDelegate(this.OnEndPersonGetInfo);
+            }
+            if ((this.onPersonGetInfoCompletedDelegate == null)) {
+                this.onPersonGetInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPersonGetInfoCompleted);
+            }
+            this.InvokeAsync(this.onBeginPersonGetInfoDelegate, new object[] {
+                        request}, this.onEndPersonGetInfoDelegate, this.onPersonGetInfoCompletedDelegate, userState);
         }
     }
 }
