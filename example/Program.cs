@@ -1,6 +1,8 @@
-// Calls the admin service's client against the stand-in server and prints what went each way.
+// Calls both clients against the stand-in server and prints what went each way.
 using System;
 using System.ServiceModel;
+using System.Threading.Tasks;
+using BelleFen.SaasApi;
 using MelmeLix.AdminAPI;
 using StandIn;
 
@@ -16,4 +18,25 @@ using (var admin = new StandInService(typeof(IAdminAPI))) {
     var asked = (RouterGroupsRequest)admin.Received("GetRouterGroups")[0][0];
     Console.WriteLine($"GetRouterGroups: the server received GroupIDs {string.Join(",", asked.GroupIDs)}, IncludeGroupComponents {asked.IncludeGroupComponents}; the client got {groups.RouterGroups.Length} router groups");
     client.Close();
+}
+
+using (var saasServer = new StandInService(typeof(Saas))) {
+    var saas = new SaasClient(new BasicHttpBinding(), new EndpointAddress(saasServer.Address));
+
+    saas.PersonalizationGet(new PersonalizationGetRequest { Scopes = new[] { "dashboard" } });
+    var scopes = (PersonalizationGetRequest)saasServer.Received("PersonalizationGet")[0][0];
+    Console.WriteLine($"PersonalizationGet (sync): the server received Scopes {string.Join(",", scopes.Scopes)}");
+
+    saas.EndAccountPortsUpdate(saas.BeginAccountPortsUpdate(new AccountPortsUpdateRequest { AccountId = "acme", MaxPorts = 25 }, null, null));
+    var ports = (AccountPortsUpdateRequest)saasServer.Received("AccountPortsUpdate")[0][0];
+    Console.WriteLine($"AccountPortsUpdate (Begin/End): the server received AccountId {ports.AccountId}, MaxPorts {ports.MaxPorts}");
+
+    saasServer.Reply("GetRouterGroups", new RouterGroupsResponse { RouterGroups = new[] { new RouterGroup() } });
+    var completed = new TaskCompletionSource<GetRouterGroupsCompletedEventArgs>();
+    saas.GetRouterGroupsCompleted += (sender, e) => completed.SetResult(e);
+    saas.GetRouterGroupsAsync(new RouterGroupsRequest { GroupIDs = new[] { 4 } });
+    var routers = await completed.Task;
+    var groupIds = ((RouterGroupsRequest)saasServer.Received("GetRouterGroups")[0][0]).GroupIDs;
+    Console.WriteLine($"GetRouterGroups (Async and Completed): the server received GroupIDs {string.Join(",", groupIds)}; the event's Result holds {routers.Result.RouterGroups.Length} router group");
+    saas.Close();
 }
