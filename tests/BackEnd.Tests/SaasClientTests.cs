@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading.Tasks;
@@ -166,6 +167,20 @@ namespace BackEnd.Tests {
             Assert.True(request.ShowDisabled);
             Assert.Equal(2, e.Result.TotalNumOfUsers);
             Assert.Equal(2, e.Result.Users.Length);
+        }
+
+        [Fact]
+        public async Task S_OpAsyncAgain_ReusesItsDelegatesAndHandsOnEachUserState() {
+            var states = new System.Collections.Concurrent.ConcurrentBag<object>();
+            var both = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            client.PingCompleted += (sender, e) => { states.Add(e.UserState); if (states.Count == 2) both.TrySetResult(); };
+
+            client.PingAsync(new SaasRequest(), "first");
+            client.PingAsync(new SaasRequest(), "second");
+            await both.Task.WaitAsync(TimeSpan.FromSeconds(60));
+
+            Assert.Equal(new object[] { "first", "second" }, states.OrderBy(state => state));
+            Assert.Equal(2, server.Received("Ping").Count);
         }
 
         [Fact]
